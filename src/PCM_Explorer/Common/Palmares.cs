@@ -315,9 +315,9 @@ namespace PCM_Explorer.Common
 				this.Points(1);
 			}
 			// Only Flandrien and Puncher riders are adjusted; every other type keeps the base.
-			if (this.Rider().ntw() != PCM_Explorer.Artifacts.RiderType.Flandrien)
+			if (this.Rider().GetSpecialty() != PCM_Explorer.Artifacts.RiderType.Flandrien)
 			{
-				if (this.Rider().ntw() == PCM_Explorer.Artifacts.RiderType.Puncher)
+				if (this.Rider().GetSpecialty() == PCM_Explorer.Artifacts.RiderType.Puncher)
 				{
 					if (this.Category() != 3)
 					{
@@ -367,7 +367,7 @@ namespace PCM_Explorer.Common
 			{
 				this.Points(this.Points());
 			}
-			else if (this.RaceRef() == AppContext.gmo.race_TDF)
+			else if (this.RaceRef() == AppContext.Game.race_TDF)
 			{
 				if (this.Category() != 1)
 				{
@@ -583,11 +583,11 @@ namespace PCM_Explorer.Common
 		/// </summary>
 		public double ApplyRecencyBonus()
 		{
-			if (this.Year() == AppContext.gmo.nqc().Year - 1)
+			if (this.Year() == AppContext.Game.nqc().Year - 1)
 			{
 				return this.Points() + 1;
 			}
-			if (this.Year() != AppContext.gmo.nqc().Year - 2)
+			if (this.Year() != AppContext.Game.nqc().Year - 2)
 			{
 				return this.Points();
 			}

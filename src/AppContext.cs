@@ -1,0 +1,86 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using PCM_Explorer.Artifacts;
+using PCM_Explorer.Common;
+
+/// <summary>
+/// What the whole program shares: the loaded career and the images, texts and tooltips that
+/// several screens show alike.
+/// </summary>
+public static class AppContext
+{
+    public static Game Game;
+
+    /// <summary>
+    /// Shown where a cell or box has no image: a blank placeholder.
+    /// </summary>
+    public static readonly Image EmptyImage = new Bitmap(1, 1);
+
+    private static readonly ToolTip toolTip = new ToolTip();
+
+    /// <summary>
+    /// The races (by Race.oga()) that get the smaller points bonus.
+    /// </summary>
+    public static List<int> niw()
+    {
+        return Game.smallerBonusRaces;
+    }
+
+    public static string njq(int position)
+    {
+        return Palmares.FormatOrdinal(position);
+    }
+
+    public static Image njo(string name)
+    {
+        return (Image)ImageLoader.grf(name);
+    }
+
+    public static void SetToolTip(Control control, string text)
+    {
+        toolTip.SetToolTip(control, text);
+    }
+
+    public static Image GetFlag(Cyclist cyclist)
+    {
+        return GetFlag(cyclist.GetNationCode(), false);
+    }
+
+    /// <summary>
+    /// The flag of the nation with that code, at grid size unless large.
+    /// </summary>
+    public static Image GetFlag(string code, bool large)
+    {
+        Image flag = Game.CountryInfo().Values.First(x => x.GetCode() == code).GetFlag();
+        return large ? flag : ImageLoader.Load(flag);
+    }
+
+    public static Image GetIcon(RiderType specialty, bool large)
+    {
+        Image icon = njo("icon-" + specialty.ToString().ToLowerInvariant() + ".png");
+        return large ? icon : ImageLoader.Load(icon);
+    }
+
+    /// <summary>
+    /// The rider's state: injured, or tired when fatigue is asked for; the empty image when neither.
+    /// </summary>
+    public static Image GetIcon(Cyclist cyclist, bool large, bool fatigue)
+    {
+        string name = null;
+        if (cyclist.lto() > 0)
+        {
+            name = "icon-injured.png";
+        }
+        else if (fatigue && cyclist.ltj() >= 55)
+        {
+            name = "icon-tired.png";
+        }
+        if (name == null)
+        {
+            return EmptyImage;
+        }
+        return large ? njo(name) : ImageLoader.Load(njo(name));
+    }
+}

@@ -1,0 +1,13 @@
+namespace PCM_Explorer.Artifacts
+{
+	/// <summary>
+	/// A rider's specialty.
+	/// </summary>
+	public enum RiderType
+	{
+		Climber,
+		Sprinter,
+		Puncher,
+		Flandrien
+	}
+}

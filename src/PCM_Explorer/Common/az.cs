@@ -1,0 +1,14 @@
+namespace PCM_Explorer.Common
+{
+	/// <summary>
+	/// The leader categories that PlanningPackage.GetRankedLeaders ranks by.
+	/// </summary>
+	public enum az
+	{
+		StageRace,
+		Hill,
+		Cobble,
+		Sprint,
+		TimeTrial
+	}
+}
