@@ -89,14 +89,14 @@ public sealed partial class CyclistOverview
         AppContext.SetToolTip(rightTitleButton, Resources2.GetString(2142962228));
         AppContext.SetToolTip(bottomRightTitleButton, Resources2.GetString(2142962228));
 
-        List<Cyclist> top = AppContext.Database.GetCyclists().
+        List<Cyclist> top = AppContext.Game.GetCyclists().
             Where(DelegateCache.ActiveFilter).
             OrderByDescending(DelegateCache.RankKey).
             ThenByDescending(DelegateCache.ScoreKey).ToList();
 
         foreach (var c in top)
         {
-            cyclistsGrid.Rows.Add(c.GetNation().GetImage(), c.GetNation().GetName(),
+            cyclistsGrid.Rows.Add(c.GetNation().GetFlag(), c.GetNation().GetName(),
                 c.GetFullName(), c.GetAge() + Resources2.GetString(2142978709), c.GetSpecialty(), c.GetTeamName(), c.GetFlat(),
                 c.GetMountain(), c.GetHill(), c.GetTimeTrial(), c.GetCobble(), c.GetSprint(),
                 c.GetStamina(), AppContext.GetFlag(c),
@@ -105,13 +105,13 @@ public sealed partial class CyclistOverview
             cyclistsGrid.SetTag(Resources2.GetString(2142927466), c.GetTeam());
         }
 
-        List<Cyclist> inactive = AppContext.Database.GetCyclists().
+        List<Cyclist> inactive = AppContext.Game.GetCyclists().
             Where(DelegateCache.InactiveFilter).
             OrderByDescending(DelegateCache.InactiveKey).Take(30).ToList();
 
         foreach (var c in inactive)
         {
-            inactiveGrid.Rows.Add(c.GetNation().GetImage(), c.GetNation().GetName(), c.GetFullName(),
+            inactiveGrid.Rows.Add(c.GetNation().GetFlag(), c.GetNation().GetName(), c.GetFullName(),
                 c.GetAge() + Resources2.GetString(2142978709), c.GetSpecialty(), c.GetTeamName(), c.GetFlat(),
                 c.GetMountain(), c.GetHill(), c.GetTimeTrial(), c.GetCobble(), c.GetSprint(),
                 c.GetStamina(), AppContext.GetFlag(c.GetNationCode(), false),
@@ -152,14 +152,14 @@ public sealed partial class CyclistOverview
         }
 
         leftMiddleLabel.Text = (top.Where(DelegateCache.HasTeamFilter).Count()) + Resources2.GetString(2142927142);
-        rightMiddleLabel.Text = (top.Where(DelegateCache.HasFlagFilter).Count()) + Resources2.GetString(2142927163) + AppContext.Database.GetTeam().GetDivision().GetNation().GetName();
+        rightMiddleLabel.Text = (top.Where(DelegateCache.HasFlagFilter).Count()) + Resources2.GetString(2142927163) + AppContext.Game.GetPlayerTeam().GetDivision().GetNation().GetName();
         leftBottomLabel.Text = inactive.Count + Resources2.GetString(2142927185);
 
-        rightBottomLabel.Text = Resources2.GetString(2143005077) + AppContext.Database.GetTeam().GetAverage().ToString(Resources2.GetString(2142985718)) + Resources2.GetString(2142927222);
+        rightBottomLabel.Text = Resources2.GetString(2143005077) + AppContext.Game.GetPlayerTeam().GetAverage().ToString(Resources2.GetString(2142985718)) + Resources2.GetString(2142927222);
 
-        foreach (Staff s in AppContext.Database.GetTeam().GetStaff())
+        foreach (Staff s in AppContext.Game.GetPlayerTeam().GetStaff())
         {
-            staffGrid.Rows.Add(s.GetNation().GetImage(), s.GetShortName(16), Resources2.GetString(2143005077) + s.GetSalary().ToString(Resources2.GetString(2142985718)), s.GetRole()); staffGrid.SetTag(Resources2.GetString(2142927235), s);
+            staffGrid.Rows.Add(s.GetNation().GetFlag(), s.GetShortName(16), Resources2.GetString(2143005077) + s.GetSalary().ToString(Resources2.GetString(2142985718)), s.GetRole()); staffGrid.SetTag(Resources2.GetString(2142927235), s);
         }
     }
 

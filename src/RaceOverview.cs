@@ -77,8 +77,8 @@ public sealed class RaceOverview : UserControl
 
         CurrentRace = race;
 
-        raceHeaderPanel.eqh(race, "Race Profile");
-        headerPanel.czx("Race Profile");
+        raceHeaderPanel.SetTitle(race, "Race Profile");
+        headerPanel.SetTitle("Race Profile");
 
         List<CyclistCard2> cards = new List<CyclistCard2>()
         { cyclistCard1, cyclistCard2, cyclistCard3, cyclistCard4, cyclistCard5, cyclistCard6, cyclistCard7, cyclistCard8, cyclistCard9, cyclistCard10 };
@@ -115,9 +115,9 @@ public sealed class RaceOverview : UserControl
         {
             palmaresGrid.Rows.Add(new object[]
                     {
-                        result.lip().nua().ntf(),
+                        result.lip().GetNation().GetFlag(),
                         result.lip().oat(),
-                        result.nrv().oij(),
+                        ImageLoader.Load((Image)ImageLoader.grf("Medal-Gold.png")),
                         result.nrv().ohi(),
                         result.nry()
                     });
@@ -172,14 +172,14 @@ public sealed class RaceOverview : UserControl
             var count = gcCounts[cyclist];
             var palmares = cyclist.nvc(0);
             var filtered = palmares.Where(y => y.nrv().oij() == "GC" || y.nrv().oij() == "GC*").ToList();
-            var hasWon = filtered.Count > 0;
+            var hasWon = filtered.Any(y => y.nry() == 1);
             if (count == 1)
             {
                 if (hasWon)
                 {
                     notesGrid.Rows.Add(new object[]
                     {
-                        ImageLoader.gre((Image)ImageLoader.grf("Medal-Gold.png")),
+                        ImageLoader.Load((Image)ImageLoader.grf("Medal-Gold.png")),
                         cyclist.nwp() + " won"
                     });
                 }
@@ -187,7 +187,7 @@ public sealed class RaceOverview : UserControl
                 {
                     notesGrid.Rows.Add(new object[]
                     {
-                        ImageLoader.gre((Image)ImageLoader.grf("Medal-Gold.png")),
+                        ImageLoader.Load((Image)ImageLoader.grf("Medal-Gold.png")),
                         cyclist.nwp() + " placed top 5 overall"
                     });
                 }
@@ -198,7 +198,7 @@ public sealed class RaceOverview : UserControl
                 {
                     notesGrid.Rows.Add(new object[]
                     {
-                        ImageLoader.gre((Image)ImageLoader.grf("Medal-Gold.png")),
+                        ImageLoader.Load((Image)ImageLoader.grf("Medal-Gold.png")),
                         cyclist.nwp() + " won " + count.ToString() + Resources2.fkm(2142924218)
                     });
                 }
@@ -206,7 +206,7 @@ public sealed class RaceOverview : UserControl
                 {
                     notesGrid.Rows.Add(new object[]
                     {
-                        ImageLoader.gre((Image)ImageLoader.grf("Medal-Gold.png")),
+                        ImageLoader.Load((Image)ImageLoader.grf("Medal-Gold.png")),
                         cyclist.nwp() + " won " + count.ToString() + Resources2.fkm(2143015347)
                     });
                 }
@@ -218,14 +218,14 @@ public sealed class RaceOverview : UserControl
             var count = stageCounts[cyclist];
             var palmares = cyclist.nvc(0);
             var filtered = palmares.Where(y => y.nrv().oij() == "Stage").ToList();
-            var hasWon = filtered.Count > 0;
+            var hasWon = filtered.Any(y => y.nry() == 1);
             if (count == 1)
             {
                 if (hasWon)
                 {
                     notesGrid.Rows.Add(new object[]
                     {
-                        ImageLoader.gre((Image)ImageLoader.grf("Medal-Blue.png")),
+                        ImageLoader.Load((Image)ImageLoader.grf("Medal-Blue.png")),
                         cyclist.nwp() + " won a stage"
                     });
                 }
@@ -233,7 +233,7 @@ public sealed class RaceOverview : UserControl
                 {
                     notesGrid.Rows.Add(new object[]
                     {
-                        ImageLoader.gre((Image)ImageLoader.grf("Medal-Blue.png")),
+                        ImageLoader.Load((Image)ImageLoader.grf("Medal-Blue.png")),
                         cyclist.nwp() + " placed top 3 on a stage"
                     });
                 }
@@ -244,7 +244,7 @@ public sealed class RaceOverview : UserControl
                 {
                     notesGrid.Rows.Add(new object[]
                     {
-                        ImageLoader.gre((Image)ImageLoader.grf("Medal-Blue.png")),
+                        ImageLoader.Load((Image)ImageLoader.grf("Medal-Blue.png")),
                         cyclist.nwp() + " won " + count.ToString() + Resources2.fkm(2142924218)
                     });
                 }
@@ -252,7 +252,7 @@ public sealed class RaceOverview : UserControl
                 {
                     notesGrid.Rows.Add(new object[]
                     {
-                        ImageLoader.gre((Image)ImageLoader.grf("Medal-Blue.png")),
+                        ImageLoader.Load((Image)ImageLoader.grf("Medal-Blue.png")),
                         cyclist.nwp() + " won " + count.ToString() + Resources2.fkm(2143015347)
                     });
                 }
@@ -270,7 +270,7 @@ public sealed class RaceOverview : UserControl
             {
                 notesGrid.Rows.Add(new object[]
                 {
-                    ImageLoader.gre((Image)ImageLoader.grf("warning.png")),
+                    ImageLoader.Load((Image)ImageLoader.grf("warning.png")),
                     "Please check " + cyclist.nwp()
                 });
             }
@@ -284,15 +284,15 @@ public sealed class RaceOverview : UserControl
             {
                 ridersGrid.Rows.Add(new object[]
                     {
-                        cyclist.nua().ntf(),
-                        cyclist.oad(),
+                        cyclist.GetNation().GetFlag(),
+                        cyclist.GetFullName(),
                         cyclist.nuy(),
                         cyclist.oan()
                     });
                 // The "eypn" link cell carries the cyclist and "eypx" carries ntz(). Both keys are
                 // the column names from InitializeComponent.
                 ridersGrid.Rows[ridersGrid.Rows.Count - 1].Cells["eypn"].Tag = cyclist;
-                ridersGrid.Rows[ridersGrid.Rows.Count - 1].Cells["eypx"].Tag = cyclist.ntz();
+                ridersGrid.Rows[ridersGrid.Rows.Count - 1].Cells["eypx"].Tag = cyclist.GetTeam();
             }
         }
         else
@@ -311,14 +311,14 @@ public sealed class RaceOverview : UserControl
         detailsGrid.Columns[Resources2.fkm(2142923878)].Visible = false;
         detailsGrid.Rows.Add(new object[]
             {
-                ImageLoader.gre("train-icon-plus.png", new Size(16, 16)),
-                AppContext.gnd,
+                ImageLoader.Load("train-icon-plus.png", new Size(16, 16)),
+                AppContext.EmptyImage,
                 stageFile.meu()
             });
         detailsGrid.Rows.Add(new object[]
             {
                 stageFile.oem(),
-                AppContext.gnd,
+                AppContext.EmptyImage,
                 "One-Day Race - " + stageFile.mew()
             });
         // Only the exact value "Yes" gives the World Tour row. Any other value, empty included, is
@@ -327,8 +327,8 @@ public sealed class RaceOverview : UserControl
         {
             detailsGrid.Rows.Add(new object[]
                 {
-                    ImageLoader.gre("icon-one-star.png", new Size(16, 16)),
-                    AppContext.gnd,
+                    ImageLoader.Load("icon-one-star.png", new Size(16, 16)),
+                    AppContext.EmptyImage,
                     "World Tour One-Day Race"
                 });
         }
@@ -336,21 +336,21 @@ public sealed class RaceOverview : UserControl
         {
             detailsGrid.Rows.Add(new object[]
                 {
-                    ImageLoader.gre("WC.png", new Size(16, 16)),
-                    AppContext.gnd,
+                    ImageLoader.Load("WC.png", new Size(16, 16)),
+                    AppContext.EmptyImage,
                     "World Cup One-Day Race - " + stageFile.mev()
                 });
         }
         detailsGrid.Rows.Add(new object[]
             {
-                ImageLoader.gre("icon-distance.png", new Size(16, 16)),
-                AppContext.gnd,
+                ImageLoader.Load("icon-distance.png", new Size(16, 16)),
+                AppContext.EmptyImage,
                 "Distance: " + stageFile.oej().ToString(Resources2.fkm(2142889853)) + "km"
             });
         detailsGrid.Rows.Add(new object[]
             {
-                ImageLoader.gre("icon-vertical-climbing.png", new Size(16, 16)),
-                AppContext.gnd,
+                ImageLoader.Load("icon-vertical-climbing.png", new Size(16, 16)),
+                AppContext.EmptyImage,
                 "Vertical Ascent: " + stageFile.oew().ToString(Resources2.fkm(2142889853)) + "m"
             });
         // The row is added when oek() is positive, but its text comes from mfe().
@@ -358,8 +358,8 @@ public sealed class RaceOverview : UserControl
         {
             detailsGrid.Rows.Add(new object[]
                 {
-                    ImageLoader.gre("icon-summit-finishes.png", new Size(16, 16)),
-                    AppContext.gnd,
+                    ImageLoader.Load("icon-summit-finishes.png", new Size(16, 16)),
+                    AppContext.EmptyImage,
                     "Summit Finishes: " + stageFile.mfe()
                 });
         }
@@ -372,8 +372,8 @@ public sealed class RaceOverview : UserControl
     {
         detailsGrid.Rows.Add(new object[]
             {
-                ImageLoader.gre((Image)ImageLoader.grf("train-icon-plus.png")),
-                AppContext.gnd,
+                ImageLoader.Load((Image)ImageLoader.grf("train-icon-plus.png")),
+                AppContext.EmptyImage,
                 CurrentRace.ogc().Count.ToString() + " Stages"
             });
 
@@ -392,7 +392,7 @@ public sealed class RaceOverview : UserControl
                 string typeName = stageType.Substring(0, stageType.IndexOf("x"));
                 string typeText = stageType.Replace(typeName + "x", string.Empty);
                 Image typeIcon = null;
-                Image extraIcon = AppContext.gnd;
+                Image extraIcon = AppContext.EmptyImage;
                 if (typeName == "Mountain ")
                 {
                     typeIcon = AppContext.njo("icon-mountains.png");
@@ -412,7 +412,7 @@ public sealed class RaceOverview : UserControl
                 if (typeName == "Timetrial Flat ")
                 {
                     typeIcon = AppContext.njo("icon-base.png");
-                    extraIcon = ImageLoader.gre((Image)ImageLoader.grf(Resources2.fkm(2142993946)));
+                    extraIcon = ImageLoader.Load((Image)ImageLoader.grf(Resources2.fkm(2142993946)));
                     showExtraIcon = true;
                 }
                 if (typeName == "Timetrial ")
@@ -546,8 +546,8 @@ public sealed class RaceOverview : UserControl
         palmaresGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
         palmaresGrid.ColumnHeadersVisible = false;
         palmaresGrid.Columns.AddRange(new DataGridViewColumn[] { palmaresFlagColumn, palmaresCyclistColumn, palmaresImageColumn, palmaresRaceColumn, palmaresValueColumn });
-        palmaresGrid.bbg(Color.White);
-        palmaresGrid.bbg(Resources2.fkm(2143003078));
+        palmaresGrid.SetAccentColor(Color.White);
+        palmaresGrid.SetCaption(Resources2.fkm(2143003078));
         palmaresGrid.GridColor = Color.FromArgb(88, 152, 162);
         palmaresGrid.Location = new Point(1461, 234);
         palmaresGrid.MultiSelect = false;
@@ -577,8 +577,8 @@ public sealed class RaceOverview : UserControl
         detailsGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
         detailsGrid.ColumnHeadersVisible = false;
         detailsGrid.Columns.AddRange(new DataGridViewColumn[] { detailsIconColumn, detailsExtraIconColumn, detailsTextColumn });
-        detailsGrid.bbg(Color.White);
-        detailsGrid.bbg(Resources2.fkm(2143003078));
+        detailsGrid.SetAccentColor(Color.White);
+        detailsGrid.SetCaption(Resources2.fkm(2143003078));
         detailsGrid.GridColor = Color.FromArgb(88, 152, 162);
         detailsGrid.Location = new Point(229, 234);
         detailsGrid.MultiSelect = false;
@@ -706,8 +706,8 @@ public sealed class RaceOverview : UserControl
         notesGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
         notesGrid.ColumnHeadersVisible = false;
         notesGrid.Columns.AddRange(new DataGridViewColumn[] { notesIconColumn, notesTextColumn });
-        notesGrid.bbg(Color.White);
-        notesGrid.bbg(Resources2.fkm(2143003078));
+        notesGrid.SetAccentColor(Color.White);
+        notesGrid.SetCaption(Resources2.fkm(2143003078));
         notesGrid.GridColor = Color.FromArgb(88, 152, 162);
         notesGrid.Location = new Point(1549, 523);
         notesGrid.MultiSelect = false;
@@ -797,8 +797,8 @@ public sealed class RaceOverview : UserControl
         ridersGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
         ridersGrid.ColumnHeadersVisible = false;
         ridersGrid.Columns.AddRange(new DataGridViewColumn[] { ridersFlagColumn, ridersNameColumn, ridersImageColumn, ridersValueColumn });
-        ridersGrid.bbg(Color.White);
-        ridersGrid.bbg(Resources2.fkm(2143003078));
+        ridersGrid.SetAccentColor(Color.White);
+        ridersGrid.SetCaption(Resources2.fkm(2143003078));
         ridersGrid.GridColor = Color.FromArgb(88, 152, 162);
         ridersGrid.Location = new Point(229, 547);
         ridersGrid.MultiSelect = false;

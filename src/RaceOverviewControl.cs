@@ -114,8 +114,8 @@ public sealed class RaceOverviewControl : UserControl
         {
             this.InitializeComponent();
             this.CurrentRace = race;
-            this.raceHeaderPanel.eqh(race, Resources2.fkm(2142979690));
-            this.headerPanel.czx(Resources2.fkm(2142931214));
+            this.raceHeaderPanel.SetTitle(race, Resources2.fkm(2142979690));
+            this.headerPanel.SetTitle(Resources2.fkm(2142931214));
             this.raceSummary.krq(race);
             // The points and mountain lists are checked for entries below. The general list is
             // not, and the youth list is only looped over.
@@ -133,24 +133,24 @@ public sealed class RaceOverviewControl : UserControl
             }
             // The general ranking must hold at least one entry, because index 0 is read here and
             // below without a count check.
-            ImageLoader.gre((Image)generalRanking[0].moq().lru((PCM_Explorer.Common.Cyclist.nz)1, race.oic(Resources2.fkm(2142934141))), this.LeaderPhoto);
+            ImageLoader.Load((Image)generalRanking[0].moq().lru((PCM_Explorer.Common.Cyclist.nz)1, race.oic(Resources2.fkm(2142934141))), this.LeaderPhoto);
             this.leaderNameLink.Text = generalRanking[0].moq().nwa() + Environment.NewLine + generalRanking[0].moq().nwp();
             this.leaderNameLink.Tag = generalRanking[0].moq();
-            this.leaderTeamLink.Text = generalRanking[0].moq().oam();
-            this.leaderTeamLink.Tag = generalRanking[0].moq().ntz();
-            this.LeaderTeamLogo.Image = generalRanking[0].moq().nua().nta();
-            this.LeaderTeamLogo.Tag = generalRanking[0].moq().nua();
+            this.leaderTeamLink.Text = generalRanking[0].moq().GetTeamName();
+            this.leaderTeamLink.Tag = generalRanking[0].moq().GetTeam();
+            this.LeaderTeamLogo.Image = generalRanking[0].moq().GetNation().nta();
+            this.LeaderTeamLogo.Tag = generalRanking[0].moq().GetNation();
             // An empty points ranking hides the whole panel, so no designer placeholder text is
             // shown.
             if (pointsRanking.Count > 0)
             {
-                ImageLoader.gre((Image)pointsRanking[0].moq().lru((PCM_Explorer.Common.Cyclist.nz)1, race.oic(Resources2.fkm(2142880988))), this.PointsPhoto);
+                ImageLoader.Load((Image)pointsRanking[0].moq().lru((PCM_Explorer.Common.Cyclist.nz)1, race.oic(Resources2.fkm(2142880988))), this.PointsPhoto);
                 this.pointsNameLink.Text = pointsRanking[0].moq().nwa() + Environment.NewLine + pointsRanking[0].moq().nwp();
                 this.pointsNameLink.Tag = pointsRanking[0].moq();
-                this.pointsTeamLink.Text = pointsRanking[0].moq().oam();
-                this.pointsTeamLink.Tag = pointsRanking[0].moq().ntz();
-                this.PointsTeamLogo.Image = pointsRanking[0].moq().nua().nta();
-                this.PointsTeamLogo.Tag = pointsRanking[0].moq().nua();
+                this.pointsTeamLink.Text = pointsRanking[0].moq().GetTeamName();
+                this.pointsTeamLink.Tag = pointsRanking[0].moq().GetTeam();
+                this.PointsTeamLogo.Image = pointsRanking[0].moq().GetNation().nta();
+                this.PointsTeamLogo.Tag = pointsRanking[0].moq().GetNation();
             }
             else
             {
@@ -158,13 +158,13 @@ public sealed class RaceOverviewControl : UserControl
             }
             if (mountainRanking.Count > 0)
             {
-                ImageLoader.gre((Image)mountainRanking[0].moq().lru((PCM_Explorer.Common.Cyclist.nz)1, race.oic(Resources2.fkm(2142880995))), this.MountainPhoto);
+                ImageLoader.Load((Image)mountainRanking[0].moq().lru((PCM_Explorer.Common.Cyclist.nz)1, race.oic(Resources2.fkm(2142880995))), this.MountainPhoto);
                 this.mountainNameLink.Text = mountainRanking[0].moq().nwa() + Environment.NewLine + mountainRanking[0].moq().nwp();
                 this.mountainNameLink.Tag = mountainRanking[0].moq();
-                this.mountainTeamLink.Text = mountainRanking[0].moq().oam();
-                this.mountainTeamLink.Tag = mountainRanking[0].moq().ntz();
-                this.MountainTeamLogo.Image = mountainRanking[0].moq().nua().nta();
-                this.MountainTeamLogo.Tag = mountainRanking[0].moq().nua();
+                this.mountainTeamLink.Text = mountainRanking[0].moq().GetTeamName();
+                this.mountainTeamLink.Tag = mountainRanking[0].moq().GetTeam();
+                this.MountainTeamLogo.Image = mountainRanking[0].moq().GetNation().nta();
+                this.MountainTeamLogo.Tag = mountainRanking[0].moq().GetNation();
             }
             else
             {
@@ -182,8 +182,8 @@ public sealed class RaceOverviewControl : UserControl
                 }
                 this.favouritesGrid.Rows.Add(new object[]
                 {
-                    cyclist.nua().ntf(),
-                    cyclist.oad(),
+                    cyclist.GetNation().GetFlag(),
+                    cyclist.GetFullName(),
                     cyclist.nuy(),
                     cyclist.oan(),
                     positionText
@@ -208,16 +208,16 @@ public sealed class RaceOverviewControl : UserControl
                 this.generalRankingGrid.Rows.Add(new object[]
                 {
                     rank.ToString(),
-                    entry.moq().nua().ntf(),
-                    entry.moq().oad(),
+                    entry.moq().GetNation().GetFlag(),
+                    entry.moq().GetFullName(),
                     entry.moq().nuy(),
-                    entry.moq().oam(),
+                    entry.moq().GetTeamName(),
                     entry.olf(reference)
                 });
                 // The rider cell carries the cyclist and the team cell carries ntz(), looked up by
                 // column name rather than index.
                 this.generalRankingGrid.Rows[this.generalRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934161)].Tag = entry.moq();
-                this.generalRankingGrid.Rows[this.generalRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934188)].Tag = entry.moq().ntz();
+                this.generalRankingGrid.Rows[this.generalRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934188)].Tag = entry.moq().GetTeam();
                 rank++;
             }
             rank = 1;
@@ -228,14 +228,14 @@ public sealed class RaceOverviewControl : UserControl
                 this.pointsRankingGrid.Rows.Add(new object[]
                 {
                     rank.ToString(),
-                    entry.moq().nua().ntf(),
-                    entry.moq().oad(),
+                    entry.moq().GetNation().GetFlag(),
+                    entry.moq().GetFullName(),
                     entry.moq().nuy(),
                     entry.moq().oan(),
                     entry.old()
                 });
                 this.pointsRankingGrid.Rows[this.pointsRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934203)].Tag = entry.moq();
-                this.pointsRankingGrid.Rows[this.pointsRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934231)].Tag = entry.moq().ntz();
+                this.pointsRankingGrid.Rows[this.pointsRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934231)].Tag = entry.moq().GetTeam();
                 rank++;
             }
             rank = 1;
@@ -245,14 +245,14 @@ public sealed class RaceOverviewControl : UserControl
                 this.mountainRankingGrid.Rows.Add(new object[]
                 {
                     rank.ToString(),
-                    entry.moq().nua().ntf(),
-                    entry.moq().oad(),
+                    entry.moq().GetNation().GetFlag(),
+                    entry.moq().GetFullName(),
                     entry.moq().nuy(),
                     entry.moq().oan(),
                     entry.old()
                 });
                 this.mountainRankingGrid.Rows[this.mountainRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934243)].Tag = entry.moq();
-                this.mountainRankingGrid.Rows[this.mountainRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934265)].Tag = entry.moq().ntz();
+                this.mountainRankingGrid.Rows[this.mountainRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934265)].Tag = entry.moq().GetTeam();
                 rank++;
             }
             rank = 1;
@@ -269,14 +269,14 @@ public sealed class RaceOverviewControl : UserControl
                 this.youthRankingGrid.Rows.Add(new object[]
                 {
                     rank.ToString(),
-                    entry.moq().nua().ntf(),
-                    entry.moq().oad(),
+                    entry.moq().GetNation().GetFlag(),
+                    entry.moq().GetFullName(),
                     entry.moq().nuy(),
                     entry.moq().oan(),
                     entry.olf(reference)
                 });
                 this.youthRankingGrid.Rows[this.youthRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142933783)].Tag = entry.moq();
-                this.youthRankingGrid.Rows[this.youthRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142933792)].Tag = entry.moq().ntz();
+                this.youthRankingGrid.Rows[this.youthRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142933792)].Tag = entry.moq().GetTeam();
                 rank++;
             }
             rank = 1;
@@ -293,15 +293,15 @@ public sealed class RaceOverviewControl : UserControl
                 this.teamRankingGrid.Rows.Add(new object[]
                 {
                     rank.ToString(),
-                    entry.olb().onp().ntf(),
-                    entry.olb().onw(),
-                    entry.olb().ood(),
+                    entry.olb().onp().GetFlag(),
+                    entry.olb().GetName(),
+                    entry.olb().GetLogo(),
                     entry.olf(reference)
                 });
                 this.teamRankingGrid.Rows[this.teamRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142933821)].Tag = entry.olb();
                 rank++;
             }
-            // Shows up to five entries. A null rider gets fixed text and the AppContext.gnd image,
+            // Shows up to five entries. A null rider gets fixed text and the AppContext.EmptyImage image,
             // and no Tag, so that cell holds no object.
             foreach (PCM_Explorer.Common.Palmares palmares in (from item in race.okf(false)
                                                                select item).Take(5))
@@ -311,8 +311,8 @@ public sealed class RaceOverviewControl : UserControl
                     this.pastWinnersGrid.Rows.Add(new object[]
                     {
                         palmares.Year(),
-                        palmares.Rider().oad(),
-                        palmares.Rider().nua().ntf()
+                        palmares.Rider().GetFullName(),
+                        palmares.Rider().GetNation().GetFlag()
                     });
                     this.pastWinnersGrid.Rows[this.pastWinnersGrid.Rows.Count - 1].Cells[Resources2.fkm(2142933839)].Tag = palmares.Rider();
                 }
@@ -322,7 +322,7 @@ public sealed class RaceOverviewControl : UserControl
                     {
                         palmares.Year(),
                         Resources2.fkm(2142880402),
-                        AppContext.gnd
+                        AppContext.EmptyImage
                     });
                 }
             }
@@ -347,7 +347,7 @@ public sealed class RaceOverviewControl : UserControl
                 // Gives the same value on every pass. With no stages the column keeps its hidden
                 // designer default.
                 this.stagesGrid.Columns[Resources2.fkm(2142956981)].Visible = race.mjp();
-                // Without a winner, the flag cell gets AppContext.gnd and the winner cell shows
+                // Without a winner, the flag cell gets AppContext.EmptyImage and the winner cell shows
                 // stageFile.mfb(). That cell has no Tag and gets a different font.
                 if (winner != null)
                 {
@@ -375,7 +375,7 @@ public sealed class RaceOverviewControl : UserControl
                         stageFile.oex(),
                         distanceText,
                         stageFile.ofb(30),
-                        AppContext.gnd,
+                        AppContext.EmptyImage,
                         stageFile.mfb()
                     });
                     // The winner cell font is replaced so the mfb() text does not use the column's
@@ -630,8 +630,8 @@ public sealed class RaceOverviewControl : UserControl
                 this.teamFlagColumn,
                 this.teamTimeColumn
             });
-            this.teamRankingGrid.bbg(Color.White);
-            this.teamRankingGrid.bbg(Resources2.fkm(2143003078));
+            this.teamRankingGrid.SetAccentColor(Color.White);
+            this.teamRankingGrid.SetCaption(Resources2.fkm(2143003078));
             this.teamRankingGrid.GridColor = Color.FromArgb(88, 152, 162);
             this.teamRankingGrid.Location = new Point(990, 933);
             this.teamRankingGrid.MultiSelect = false;
@@ -698,8 +698,8 @@ public sealed class RaceOverviewControl : UserControl
                 this.youthTeamColumn,
                 this.youthTimeColumn
             });
-            this.youthRankingGrid.bbg(Color.White);
-            this.youthRankingGrid.bbg(Resources2.fkm(2143003078));
+            this.youthRankingGrid.SetAccentColor(Color.White);
+            this.youthRankingGrid.SetCaption(Resources2.fkm(2143003078));
             this.youthRankingGrid.GridColor = Color.FromArgb(88, 152, 162);
             this.youthRankingGrid.Location = new Point(602, 933);
             this.youthRankingGrid.MultiSelect = false;
@@ -774,8 +774,8 @@ public sealed class RaceOverviewControl : UserControl
                 this.mountainTeamColumn,
                 this.mountainPointsColumn
             });
-            this.mountainRankingGrid.bbg(Color.White);
-            this.mountainRankingGrid.bbg(Resources2.fkm(2143003078));
+            this.mountainRankingGrid.SetAccentColor(Color.White);
+            this.mountainRankingGrid.SetCaption(Resources2.fkm(2143003078));
             this.mountainRankingGrid.GridColor = Color.FromArgb(88, 152, 162);
             this.mountainRankingGrid.Location = new Point(994, 757);
             this.mountainRankingGrid.MultiSelect = false;
@@ -850,8 +850,8 @@ public sealed class RaceOverviewControl : UserControl
                 this.pointsTeamColumn,
                 this.pointsPointsColumn
             });
-            this.pointsRankingGrid.bbg(Color.White);
-            this.pointsRankingGrid.bbg(Resources2.fkm(2143003078));
+            this.pointsRankingGrid.SetAccentColor(Color.White);
+            this.pointsRankingGrid.SetCaption(Resources2.fkm(2143003078));
             this.pointsRankingGrid.GridColor = Color.FromArgb(88, 152, 162);
             this.pointsRankingGrid.Location = new Point(606, 757);
             this.pointsRankingGrid.MultiSelect = false;
@@ -923,8 +923,8 @@ public sealed class RaceOverviewControl : UserControl
                 this.pastWinnersRiderColumn,
                 this.pastWinnersJerseyColumn
             });
-            this.pastWinnersGrid.bbg(Color.White);
-            this.pastWinnersGrid.bbg(Resources2.fkm(2143003078));
+            this.pastWinnersGrid.SetAccentColor(Color.White);
+            this.pastWinnersGrid.SetCaption(Resources2.fkm(2143003078));
             this.pastWinnersGrid.GridColor = Color.FromArgb(88, 152, 162);
             this.pastWinnersGrid.Location = new Point(223, 843);
             this.pastWinnersGrid.MultiSelect = false;
@@ -1232,8 +1232,8 @@ public sealed class RaceOverviewControl : UserControl
                 this.generalTeamColumn,
                 this.generalTimeColumn
             });
-            this.generalRankingGrid.bbg(Color.White);
-            this.generalRankingGrid.bbg(Resources2.fkm(2143003078));
+            this.generalRankingGrid.SetAccentColor(Color.White);
+            this.generalRankingGrid.SetCaption(Resources2.fkm(2143003078));
             this.generalRankingGrid.GridColor = Color.FromArgb(88, 152, 162);
             this.generalRankingGrid.Location = new Point(606, 403);
             this.generalRankingGrid.MultiSelect = false;
@@ -1309,8 +1309,8 @@ public sealed class RaceOverviewControl : UserControl
                 this.stageWinnerFlagColumn,
                 this.stageWinnerColumn
             });
-            this.stagesGrid.bbg(Color.White);
-            this.stagesGrid.bbg(Resources2.fkm(2143003078));
+            this.stagesGrid.SetAccentColor(Color.White);
+            this.stagesGrid.SetCaption(Resources2.fkm(2143003078));
             this.stagesGrid.GridColor = Color.FromArgb(88, 152, 162);
             this.stagesGrid.Location = new Point(1400, 224);
             this.stagesGrid.MultiSelect = false;
@@ -1395,8 +1395,8 @@ public sealed class RaceOverviewControl : UserControl
                 this.favouritesTeamColumn,
                 this.favouritesPositionColumn
             });
-            this.favouritesGrid.bbg(Color.White);
-            this.favouritesGrid.bbg(Resources2.fkm(2143003078));
+            this.favouritesGrid.SetAccentColor(Color.White);
+            this.favouritesGrid.SetCaption(Resources2.fkm(2143003078));
             this.favouritesGrid.GridColor = Color.FromArgb(88, 152, 162);
             this.favouritesGrid.Location = new Point(223, 576);
             this.favouritesGrid.MultiSelect = false;

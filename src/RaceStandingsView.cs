@@ -122,8 +122,8 @@ public sealed class RaceStandingsView : UserControl
             transfersGrid.Rows.Add(
                 new object[]
                 {
-                    c.GetCountry().GetFlag(),
-                    c.GetName(),
+                    c.GetNation().GetFlag(),
+                    c.GetFullName(),
                     c.GetAge().ToString() + Resources2.GetString(2142978709),
                     AppContext.GetIcon(c.GetSpecialty(), false),
                     AppContext.GetIcon(c, false, false),
@@ -184,14 +184,14 @@ public sealed class RaceStandingsView : UserControl
 
         foreach (Cyclist incoming in selectedTeam.GetIncomingRiders())
         {
-            incomingGrid.Rows.Add(incoming.GetCountry().GetFlag(), incoming.GetName(), incoming.GetAge().ToString() + Resources2.GetString(2142978709), AppContext.GetIcon(incoming.GetSpecialty(), false), AppContext.GetIcon(incoming, false, false));
+            incomingGrid.Rows.Add(incoming.GetNation().GetFlag(), incoming.GetFullName(), incoming.GetAge().ToString() + Resources2.GetString(2142978709), AppContext.GetIcon(incoming.GetSpecialty(), false), AppContext.GetIcon(incoming, false, false));
             // The key equals incomingNameColumn's Name, so the rider is stored on the link cell.
             incomingGrid.Rows[incomingGrid.Rows.Count - 1].Cells[Resources2.GetString(2142916954)].Tag = incoming;
         }
 
         foreach (Cyclist outgoing in selectedTeam.GetOutgoingRiders())
         {
-            outgoingGrid.Rows.Add(outgoing.GetCountry().GetFlag(), outgoing.GetName(), outgoing.GetAge().ToString() + Resources2.GetString(2142978709), AppContext.GetIcon(outgoing.GetSpecialty(), false), AppContext.GetIcon(outgoing, false, false));
+            outgoingGrid.Rows.Add(outgoing.GetNation().GetFlag(), outgoing.GetFullName(), outgoing.GetAge().ToString() + Resources2.GetString(2142978709), AppContext.GetIcon(outgoing.GetSpecialty(), false), AppContext.GetIcon(outgoing, false, false));
             // The key equals outgoingNameColumn's Name.
             outgoingGrid.Rows[outgoingGrid.Rows.Count - 1].Cells[Resources2.GetString(2142917045)].Tag = outgoing;
         }
@@ -404,8 +404,8 @@ public sealed class RaceStandingsView : UserControl
             this.incomingAgeColumn,
             this.incomingSpecialtyColumn,
             this.incomingTypeColumn});
-        this.incomingGrid.SetHeaderForeColor(Color.White);
-        this.incomingGrid.SetHeaderText(Resources2.GetString(2142916708));
+        this.incomingGrid.SetAccentColor(Color.White);
+        this.incomingGrid.SetCaption(Resources2.GetString(2142916708));
         this.incomingGrid.GridColor = Color.FromArgb(88, 152, 162);
         this.incomingGrid.Location = new Point(1069, 587);
         this.incomingGrid.MultiSelect = false;
@@ -494,8 +494,8 @@ public sealed class RaceStandingsView : UserControl
             this.arrowColumn,
             this.toLogoColumn,
             this.toTeamColumn});
-        this.transfersGrid.SetHeaderForeColor(Color.White);
-        this.transfersGrid.SetHeaderText(Resources2.GetString(2143003078));
+        this.transfersGrid.SetAccentColor(Color.White);
+        this.transfersGrid.SetCaption(Resources2.GetString(2143003078));
         this.transfersGrid.GridColor = Color.FromArgb(88, 152, 162);
         this.transfersGrid.Location = new Point(230, 487);
         this.transfersGrid.MultiSelect = false;
@@ -894,8 +894,8 @@ public sealed class RaceStandingsView : UserControl
             this.outgoingAgeColumn,
             this.outgoingSpecialtyColumn,
             this.outgoingTypeColumn});
-        this.outgoingGrid.SetHeaderForeColor(Color.White);
-        this.outgoingGrid.SetHeaderText(Resources2.GetString(2142916708));
+        this.outgoingGrid.SetAccentColor(Color.White);
+        this.outgoingGrid.SetCaption(Resources2.GetString(2142916708));
         this.outgoingGrid.GridColor = Color.FromArgb(88, 152, 162);
         this.outgoingGrid.Location = new Point(1488, 587);
         this.outgoingGrid.MultiSelect = false;
