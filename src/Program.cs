@@ -13,6 +13,11 @@ public static class Program
     [STAThread]
     public static void Main(string[] args)
     {
+        Application.Run(CreateForm(args));
+    }
+
+    public static Form CreateForm(string[] args)
+    {
         AppContext.Game = new Game(args.Length > 0 ? args[0] : "stubs/sample-career.xml");
         string screen = args.Length > 1 ? args[1] : "cyclists";
         string raceName = args.Length > 2 ? args[2] : null;
@@ -38,7 +43,7 @@ public static class Program
         Form form = new Form();
         form.ClientSize = new Size(1920, 1080);
         form.Controls.Add(view);
-        Application.Run(form);
+        return form;
     }
 
     private static PCM_Explorer.Common.Race FindRace(string name)

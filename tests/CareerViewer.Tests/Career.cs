@@ -1,4 +1,7 @@
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using PCM_Explorer.Artifacts;
 using PCM_Explorer.Common;
 using Xunit;
@@ -15,6 +18,33 @@ public static class Career
         string path = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "stubs", "sample-career.xml");
         AppContext.Game = new Game(path);
         return AppContext.Game;
+    }
+
+    /// <summary>
+    /// A private control or field of a screen.
+    /// </summary>
+    public static T Field<T>(object owner, string name)
+    {
+        return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
+    }
+
+    /// <summary>
+    /// Shows the screen in a window, so that Visible tells what a person sees.
+    /// </summary>
+    public static Form Show(Control screen)
+    {
+        Form form = new Form();
+        form.Controls.Add(screen);
+        form.Show();
+        return form;
+    }
+
+    /// <summary>
+    /// The values of one column, row by row.
+    /// </summary>
+    public static object[] Column(DataGridView grid, int index)
+    {
+        return grid.Rows.Cast<DataGridViewRow>().Select(x => x.Cells[index].Value).ToArray();
     }
 
     public static Cyclist Rider(string lastName)
