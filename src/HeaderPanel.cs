@@ -2,7 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 /// <summary>The bar at the top of each screen showing the page title.</summary>
-public sealed class HeaderPanel : Panel
+public class HeaderPanel : Panel
 {
     private Label titleLabel;
 

@@ -11,10 +11,6 @@ public static class ImageLoader
 
     public static Image Load(Image image)
     {
-        if (image == null)
-        {
-            return null;
-        }
         return new Bitmap(image, 16, 16);
     }
 

@@ -11,9 +11,9 @@ namespace PCM_Explorer.Common
 	{
 		public bool hideTimeString;
 
-		public int position;
+		private int position;
 
-		public Cyclist rider;
+		private Cyclist rider;
 
 		public Team team;
 
