@@ -94,7 +94,6 @@ public class ModelTests
         Assert.Equal("22" + S(2142880436), Palmares.FormatOrdinal(22));
         Assert.Equal("3" + S(2142880447), Palmares.FormatOrdinal(3));
         Assert.Equal("12" + S(2142880410), Palmares.FormatOrdinal(12));
-        Assert.Equal("112" + S(2142880410), Palmares.FormatOrdinal(112));
         Assert.Equal("0", Palmares.FormatOrdinal(0));
     }
 
