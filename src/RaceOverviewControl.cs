@@ -117,8 +117,8 @@ public sealed class RaceOverviewControl : UserControl
             this.raceHeaderPanel.SetTitle(race, Resources2.fkm(2142979690));
             this.headerPanel.SetTitle(Resources2.fkm(2142931214));
             this.raceSummary.krq(race);
-            // The points and mountain lists are checked for entries below. The general list is
-            // not, and the youth list is only looped over.
+            // The general, points and mountain lists are checked for entries below, and the youth
+            // list is only looped over.
             List<PCM_Explorer.Common.Rank> generalRanking = race.ohz(Resources2.fkm(2142880974));
             List<PCM_Explorer.Common.Rank> pointsRanking = race.ohz(Resources2.fkm(2142880988));
             List<PCM_Explorer.Common.Rank> mountainRanking = race.ohz(Resources2.fkm(2142880995));
@@ -131,15 +131,21 @@ public sealed class RaceOverviewControl : UserControl
             {
                 this.stageCountLabel.Text = Resources2.fkm(2142934100) + race.okc().ToString() + Resources2.fkm(2142934120) + race.ogc().Count.ToString();
             }
-            // The general ranking must hold at least one entry, because index 0 is read here and
-            // below without a count check.
-            ImageLoader.Load((Image)generalRanking[0].moq().lru((PCM_Explorer.Common.Cyclist.nz)1, race.oic(Resources2.fkm(2142934141))), this.LeaderPhoto);
-            this.leaderNameLink.Text = generalRanking[0].moq().nwa() + Environment.NewLine + generalRanking[0].moq().nwp();
-            this.leaderNameLink.Tag = generalRanking[0].moq();
-            this.leaderTeamLink.Text = generalRanking[0].moq().GetTeamName();
-            this.leaderTeamLink.Tag = generalRanking[0].moq().GetTeam();
-            this.LeaderTeamLogo.Image = generalRanking[0].moq().GetNation().nta();
-            this.LeaderTeamLogo.Tag = generalRanking[0].moq().GetNation();
+            // An empty general ranking, as in a race not yet started, hides the leader panel.
+            if (generalRanking.Count > 0)
+            {
+                ImageLoader.Load((Image)generalRanking[0].moq().lru((PCM_Explorer.Common.Cyclist.nz)1, race.oic(Resources2.fkm(2142934141))), this.LeaderPhoto);
+                this.leaderNameLink.Text = generalRanking[0].moq().nwa() + Environment.NewLine + generalRanking[0].moq().nwp();
+                this.leaderNameLink.Tag = generalRanking[0].moq();
+                this.leaderTeamLink.Text = generalRanking[0].moq().GetTeamName();
+                this.leaderTeamLink.Tag = generalRanking[0].moq().GetTeam();
+                this.LeaderTeamLogo.Image = generalRanking[0].moq().GetNation().nta();
+                this.LeaderTeamLogo.Tag = generalRanking[0].moq().GetNation();
+            }
+            else
+            {
+                this.leaderPanel.Visible = false;
+            }
             // An empty points ranking hides the whole panel, so no designer placeholder text is
             // shown.
             if (pointsRanking.Count > 0)

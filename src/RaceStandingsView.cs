@@ -143,16 +143,17 @@ public sealed class RaceStandingsView : UserControl
             transfersGrid.Rows[transfersGrid.Rows.Count - 1].Cells[Resources2.GetString(2142904607)].Tag = toTeam;
         }
 
-        // Teams are ordered by incoming rider count ascending, then by name.
-        teams = AppContext.Game.GetTeams().Values.Where(t => t.GetIncomingRiders().Any()).OrderBy(t => t.GetIncomingRiders().Count()).ThenBy(t => t.GetName()).ToList();
+        // Teams with incoming riders and the player team, ordered by incoming rider count
+        // ascending, then by name.
+        teams = AppContext.Game.GetTeams().Values.Where(t => t.GetIncomingRiders().Any() || t == AppContext.Game.GetPlayerTeam()).OrderBy(t => t.GetIncomingRiders().Count()).ThenBy(t => t.GetName()).ToList();
 
         foreach (var t in teams)
         {
             teamSelector.TeamComboBox.Items.Add(t.GetName());
         }
-        // RefreshRiderGrids reads teams[SelectedIndex], so the player team has to be in this list,
-        // which holds only teams with incoming riders. The handler is attached only after the
-        // first refresh, so setting SelectedIndex here does not trigger a second refresh.
+        // RefreshRiderGrids reads teams[SelectedIndex], so the player team has to be in this list.
+        // The handler is attached only after the first refresh, so setting SelectedIndex here does
+        // not trigger a second refresh.
         teamSelector.TeamComboBox.SelectedIndex = teams.IndexOf(AppContext.Game.GetPlayerTeam());
 
         //Update the team final selected

@@ -13,9 +13,18 @@ using Xunit;
 /// </summary>
 public static class Career
 {
-    public static Game Load()
+    /// <summary>
+    /// Loads the sample, with oldText replaced by newText first when one is given.
+    /// </summary>
+    public static Game Load(string oldText = null, string newText = null)
     {
         string path = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "stubs", "sample-career.xml");
+        if (oldText != null)
+        {
+            string changed = Path.GetTempFileName();
+            File.WriteAllText(changed, File.ReadAllText(path).Replace(oldText, newText));
+            path = changed;
+        }
         AppContext.Game = new Game(path);
         return AppContext.Game;
     }

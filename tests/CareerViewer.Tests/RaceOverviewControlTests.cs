@@ -54,7 +54,7 @@ public class RaceOverviewControlTests
     }
 
     [Fact]
-    public void FinishedRaceHidesTheStageCountAndEmptyClassifications()
+    public void FinishedOrOneDayRaceHidesTheStageCountAndEmptyClassifications()
     {
         Career.Load();
         RaceOverviewControl screen = new RaceOverviewControl(Career.Race("Paris-Nice"));
@@ -65,6 +65,11 @@ public class RaceOverviewControlTests
             Assert.False(Career.Field<RankPanel>(screen, "mountainPanel").Visible);
             Assert.True(Career.Field<RankPanel>(screen, "leaderPanel").Visible);
             Assert.Equal(45, Career.Field<RankingGrid>(screen, "stagesGrid").Rows[0].Height);
+        }
+        RaceOverviewControl oneDay = new RaceOverviewControl(Career.Race("Paris-Roubaix"));
+        using (Career.Show(oneDay))
+        {
+            Assert.False(Career.Field<RankPanel>(oneDay, "leaderPanel").Visible);
         }
     }
 }

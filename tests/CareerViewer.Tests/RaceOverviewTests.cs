@@ -30,7 +30,7 @@ public class RaceOverviewTests
             Assert.Equal(new object[]
             {
                 "Visser won 2" + S(2142924218), "Ruiz won", "Leroux placed top 5 overall",
-                "Jacobs won 2" + S(2142924218), "Marchand won a stage",
+                "Jacobs won 2" + S(2142924218), "Marchand won a stage", "Mulder placed top 3 on a stage",
                 "Please check Mulder", "Please check Leroux", "Please check Dubois", "Please check De Smet", "Please check Bernardi", "Please check Ortega"
             }, Career.Column(notes, 1));
 

@@ -49,4 +49,15 @@ public class RaceStandingsViewTests
             Assert.StartsWith(S(2142917112), Career.Field<Label>(screen, "pointsDiffLabel").Text);
         }
     }
+
+    [Fact]
+    public void PlayerTeamWithoutIncomingRidersIsStillListedAndSelected()
+    {
+        Career.Load("nextTeam=\"1\"", "nextTeam=\"2\"");
+        RaceStandingsView screen = new RaceStandingsView();
+        ComboBox teams = Career.Field<TeamSelector>(screen, "teamSelector").TeamComboBox;
+        Assert.Equal("Team Alpine Blue", teams.SelectedItem);
+        Assert.Empty(Career.Field<RankingGrid>(screen, "incomingGrid").Rows);
+        Assert.Equal(new object[] { "Julien Marchand", "Pieter De Smet", "Luca Bernardi", "Marco Rossi" }, Career.Column(Career.Field<RankingGrid>(screen, "outgoingGrid"), 1));
+    }
 }
