@@ -13,12 +13,14 @@ using Xunit;
 /// </summary>
 public static class Career
 {
+    public static readonly string SamplePath = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "stubs", "sample-career.xml");
+
     /// <summary>
     /// Loads the sample, with oldText replaced by newText first when one is given.
     /// </summary>
     public static Game Load(string oldText = null, string newText = null)
     {
-        string path = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "stubs", "sample-career.xml");
+        string path = SamplePath;
         if (oldText != null)
         {
             string changed = Path.GetTempFileName();

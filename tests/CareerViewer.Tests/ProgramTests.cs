@@ -1,4 +1,3 @@
-using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -7,7 +6,7 @@ public class ProgramTests
     [Fact]
     public void StartOpensTheChosenScreenOnTheCareer()
     {
-        string career = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "stubs", "sample-career.xml");
+        string career = Career.SamplePath;
         using (Form form = Program.CreateForm(new[] { career, "dashboard", "Paris-Nice" }))
         {
             RaceOverviewControl screen = Assert.IsType<RaceOverviewControl>(form.Controls[0]);
