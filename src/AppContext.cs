@@ -21,21 +21,21 @@ public static class AppContext
     private static readonly ToolTip toolTip = new ToolTip();
 
     /// <summary>
-    /// The races (by Race.oga()) that get the smaller points bonus.
+    /// The races (by Race.Id()) that get the smaller points bonus.
     /// </summary>
-    public static List<int> niw()
+    public static List<int> GetSmallerBonusRaces()
     {
         return Game.smallerBonusRaces;
     }
 
-    public static string njq(int position)
+    public static string FormatPosition(int position)
     {
         return Palmares.FormatOrdinal(position);
     }
 
-    public static Image njo(string name)
+    public static Image GetImage(string name)
     {
-        return (Image)ImageLoader.grf(name);
+        return (Image)ImageLoader.GetObject(name);
     }
 
     public static void SetToolTip(Control control, string text)
@@ -59,7 +59,7 @@ public static class AppContext
 
     public static Image GetIcon(RiderType specialty, bool large)
     {
-        Image icon = njo("icon-" + specialty.ToString().ToLowerInvariant() + ".png");
+        Image icon = GetImage("icon-" + specialty.ToString().ToLowerInvariant() + ".png");
         return large ? icon : ImageLoader.Load(icon);
     }
 
@@ -69,11 +69,11 @@ public static class AppContext
     public static Image GetIcon(Cyclist cyclist, bool large, bool fatigue)
     {
         string name = null;
-        if (cyclist.lto() > 0)
+        if (cyclist.GetInjury() > 0)
         {
             name = "icon-injured.png";
         }
-        else if (fatigue && cyclist.ltj() >= 55)
+        else if (fatigue && cyclist.GetFatigue() >= 55)
         {
             name = "icon-tired.png";
         }
@@ -81,6 +81,6 @@ public static class AppContext
         {
             return EmptyImage;
         }
-        return large ? njo(name) : ImageLoader.Load(njo(name));
+        return large ? GetImage(name) : ImageLoader.Load(GetImage(name));
     }
 }

@@ -44,17 +44,17 @@ public class CyclistCard : UserControl
 
     public void ShowCyclist(Cyclist cyclist, Cyclist.CardMode mode)
     {
-        photoBox.Image = (Image)cyclist.lru(Cyclist.nz.Portrait, null);
+        photoBox.Image = (Image)cyclist.GetPhoto(Cyclist.PhotoKind.Portrait, null);
         nameLabel.Text = cyclist.GetFullName();
         flagBox.Image = cyclist.GetNation().GetFlag();
         teamLabel.Text = cyclist.GetTeamName();
         if (mode == Cyclist.CardMode.StageRace)
         {
-            valueLabel.Text = cyclist.ogb.ToString("0.0");
+            valueLabel.Text = cyclist.StageRace.ToString("0.0");
         }
         else
         {
-            valueLabel.Text = cyclist.nwc().ToString("0.0");
+            valueLabel.Text = cyclist.GetRating().ToString("0.0");
         }
     }
 }

@@ -14,7 +14,7 @@ public sealed partial class CyclistOverview
 
         public double GetRank(Cyclist c)
         {
-            return c.nwc();
+            return c.GetRating();
         }
 
         public double GetScore(Cyclist c)
@@ -32,7 +32,7 @@ public sealed partial class CyclistOverview
 
         public double GetInactiveKey(Cyclist c)
         {
-            return c.nwc();
+            return c.GetRating();
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ public sealed partial class CyclistOverview
         /// </summary>
         public bool IsTop(Cyclist c)
         {
-            return c.nwc() >= AppContext.Game.GetPlayerTeam().GetAverage();
+            return c.GetRating() >= AppContext.Game.GetPlayerTeam().GetAverage();
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ public sealed partial class CyclistOverview
         /// </summary>
         public bool IsFinished(Cyclist c)
         {
-            return c.GetCurrentContract().EndYear() == AppContext.Game.nqc().Year;
+            return c.GetCurrentContract().EndYear() == AppContext.Game.GetDate().Year;
         }
 
         /// <summary>

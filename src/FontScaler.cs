@@ -14,7 +14,7 @@ public static class FontScaler
         }
     }
 
-    public static float guv(float size)
+    public static float Scale(float size)
     {
         return size * 96f / dpiY;
     }

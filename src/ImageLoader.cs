@@ -4,7 +4,7 @@ using System.Windows.Forms;
 /// <summary>Loads the program's images from ImageResources and prepares them for grids and picture boxes.</summary>
 public static class ImageLoader
 {
-    public static object grf(string name)
+    public static object GetObject(string name)
     {
         return ImageResources.GetResourceManager().GetObject(name);
     }
@@ -16,7 +16,7 @@ public static class ImageLoader
 
     public static Image Load(string name, Size size)
     {
-        return new Bitmap((Image)grf(name), size);
+        return new Bitmap((Image)GetObject(name), size);
     }
 
     public static void Load(Image image, PictureBox box)

@@ -48,6 +48,6 @@ public static class Program
 
     private static PCM_Explorer.Common.Race FindRace(string name)
     {
-        return AppContext.Game.GetRaces().First(x => x.ohi() == name);
+        return AppContext.Game.GetRaces().First(x => x.GetName() == name);
     }
 }

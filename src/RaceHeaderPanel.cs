@@ -6,6 +6,6 @@ public sealed class RaceHeaderPanel : HeaderPanel
 {
     public void SetTitle(Race race, string title)
     {
-        SetTitle(race.ohi() + Environment.NewLine + title);
+        SetTitle(race.GetName() + Environment.NewLine + title);
     }
 }

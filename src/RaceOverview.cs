@@ -83,14 +83,14 @@ public sealed class RaceOverview : UserControl
         List<CyclistCard2> cards = new List<CyclistCard2>()
         { cyclistCard1, cyclistCard2, cyclistCard3, cyclistCard4, cyclistCard5, cyclistCard6, cyclistCard7, cyclistCard8, cyclistCard9, cyclistCard10 };
         var index = 0;
-        var topCyclists = race.ohc(10);
+        var topCyclists = race.GetFavourites(10);
         // One mode taken from the race applies to all cards.
-        var cardMode = race.mjn();
-        // cards holds ten entries, so this loop relies on ohc(10) yielding at most ten. Cards
+        var cardMode = race.GetCardMode();
+        // cards holds ten entries, so this loop relies on GetFavourites(10) yielding at most ten. Cards
         // beyond the count returned are never filled.
         foreach (var cyclist in topCyclists)
         {
-            cards[index].iyt(cyclist, cardMode);
+            cards[index].ShowCyclist(cyclist, cardMode);
             index++;
         }
 
@@ -98,11 +98,11 @@ public sealed class RaceOverview : UserControl
         var bestResults = new List<CombinedPalmares>();
         foreach (var cyclist in topCyclists)
         {
-            var palmares = cyclist.nvc(0);
-            var filtered = palmares.Where(y => y.nrv().oij() == "GC" || y.nrv().oij() == "GC*").ToList();
-            // Lowest nry first, with ties going to the larger lip().nry(). Only the first entry
+            var palmares = cyclist.GetPalmares(0);
+            var filtered = palmares.Where(y => y.RaceRef().GetResultType() == "GC" || y.RaceRef().GetResultType() == "GC*").ToList();
+            // Lowest Position first, with ties going to the larger Rider().GetPopularity(). Only the first entry
             // per rider is kept, so the grid shows at most one row per rider.
-            var ordered = filtered.OrderBy(y => y.nry()).ThenByDescending(x => x.lip().nry()).ToList();
+            var ordered = filtered.OrderBy(y => y.Position()).ThenByDescending(x => x.Rider().GetPopularity()).ToList();
             if (ordered.Count > 0)
             {
                 bestResults.Add(ordered[0]);
@@ -110,27 +110,27 @@ public sealed class RaceOverview : UserControl
         }
 
         // Keeps at most five rows. The stable sort leaves ties in rider order.
-        bestResults = bestResults.OrderBy(y => y.nry()).Take(5).ToList();
+        bestResults = bestResults.OrderBy(y => y.Position()).Take(5).ToList();
         foreach (var result in bestResults)
         {
             palmaresGrid.Rows.Add(new object[]
                     {
-                        result.lip().GetNation().GetFlag(),
-                        result.lip().oat(),
-                        ImageLoader.Load((Image)ImageLoader.grf("Medal-Gold.png")),
-                        result.nrv().ohi(),
-                        result.nry()
+                        result.Rider().GetNation().GetFlag(),
+                        result.Rider().GetShortName(),
+                        ImageLoader.Load((Image)ImageLoader.GetObject("Medal-Gold.png")),
+                        result.RaceRef().GetName(),
+                        result.Position()
                     });
             // Rows.Count - 1 is the row just added only because AllowUserToAddRows is false, so
             // there is no trailing new-row entry. The cell keys must match the column names set in
             // InitializeComponent.
-            palmaresGrid.Rows[palmaresGrid.Rows.Count - 1].Cells["eypg"].Tag = result.lip();
-            palmaresGrid.Rows[palmaresGrid.Rows.Count - 1].Cells["eypt"].Tag = result.nrv();
+            palmaresGrid.Rows[palmaresGrid.Rows.Count - 1].Cells["eypg"].Tag = result.Rider();
+            palmaresGrid.Rows[palmaresGrid.Rows.Count - 1].Cells["eypt"].Tag = result.RaceRef();
         }
         #endregion
 
         #region Details
-        if (race.mjl())
+        if (race.IsStageRace())
         {
             ShowStageRaceDetails();
         }
@@ -148,16 +148,16 @@ public sealed class RaceOverview : UserControl
 
         foreach (var cyclist in topCyclists)
         {
-            var palmares = cyclist.nvc(0);
-            var filtered = palmares.Where(y => y.nrv().oij() == "GC" || y.nrv().oij() == "GC*").ToList();
+            var palmares = cyclist.GetPalmares(0);
+            var filtered = palmares.Where(y => y.RaceRef().GetResultType() == "GC" || y.RaceRef().GetResultType() == "GC*").ToList();
             if (filtered.Count > 0)
             {
                 gcCounts.Add(cyclist, filtered.Count);
             }
             else
             {
-                palmares = cyclist.nvc(0);
-                filtered = palmares.Where(y => y.nrv().oij() == "Stage").ToList();
+                palmares = cyclist.GetPalmares(0);
+                filtered = palmares.Where(y => y.RaceRef().GetResultType() == "Stage").ToList();
                 if (filtered.Count > 0)
                 {
                     stageCounts.Add(cyclist, filtered.Count);
@@ -170,25 +170,25 @@ public sealed class RaceOverview : UserControl
         foreach (var cyclist in gcCounts.OrderByDescending(y => y.Value).Select(x => x.Key))
         {
             var count = gcCounts[cyclist];
-            var palmares = cyclist.nvc(0);
-            var filtered = palmares.Where(y => y.nrv().oij() == "GC" || y.nrv().oij() == "GC*").ToList();
-            var hasWon = filtered.Any(y => y.nry() == 1);
+            var palmares = cyclist.GetPalmares(0);
+            var filtered = palmares.Where(y => y.RaceRef().GetResultType() == "GC" || y.RaceRef().GetResultType() == "GC*").ToList();
+            var hasWon = filtered.Any(y => y.Position() == 1);
             if (count == 1)
             {
                 if (hasWon)
                 {
                     notesGrid.Rows.Add(new object[]
                     {
-                        ImageLoader.Load((Image)ImageLoader.grf("Medal-Gold.png")),
-                        cyclist.nwp() + " won"
+                        ImageLoader.Load((Image)ImageLoader.GetObject("Medal-Gold.png")),
+                        cyclist.GetLastName() + " won"
                     });
                 }
                 else
                 {
                     notesGrid.Rows.Add(new object[]
                     {
-                        ImageLoader.Load((Image)ImageLoader.grf("Medal-Gold.png")),
-                        cyclist.nwp() + " placed top 5 overall"
+                        ImageLoader.Load((Image)ImageLoader.GetObject("Medal-Gold.png")),
+                        cyclist.GetLastName() + " placed top 5 overall"
                     });
                 }
             }
@@ -198,16 +198,16 @@ public sealed class RaceOverview : UserControl
                 {
                     notesGrid.Rows.Add(new object[]
                     {
-                        ImageLoader.Load((Image)ImageLoader.grf("Medal-Gold.png")),
-                        cyclist.nwp() + " won " + count.ToString() + Resources2.fkm(2142924218)
+                        ImageLoader.Load((Image)ImageLoader.GetObject("Medal-Gold.png")),
+                        cyclist.GetLastName() + " won " + count.ToString() + Resources2.fkm(2142924218)
                     });
                 }
                 else
                 {
                     notesGrid.Rows.Add(new object[]
                     {
-                        ImageLoader.Load((Image)ImageLoader.grf("Medal-Gold.png")),
-                        cyclist.nwp() + " won " + count.ToString() + Resources2.fkm(2143015347)
+                        ImageLoader.Load((Image)ImageLoader.GetObject("Medal-Gold.png")),
+                        cyclist.GetLastName() + " won " + count.ToString() + Resources2.fkm(2143015347)
                     });
                 }
             }
@@ -216,25 +216,25 @@ public sealed class RaceOverview : UserControl
         foreach (var cyclist in stageCounts.OrderByDescending(y => y.Value).Select(x => x.Key))
         {
             var count = stageCounts[cyclist];
-            var palmares = cyclist.nvc(0);
-            var filtered = palmares.Where(y => y.nrv().oij() == "Stage").ToList();
-            var hasWon = filtered.Any(y => y.nry() == 1);
+            var palmares = cyclist.GetPalmares(0);
+            var filtered = palmares.Where(y => y.RaceRef().GetResultType() == "Stage").ToList();
+            var hasWon = filtered.Any(y => y.Position() == 1);
             if (count == 1)
             {
                 if (hasWon)
                 {
                     notesGrid.Rows.Add(new object[]
                     {
-                        ImageLoader.Load((Image)ImageLoader.grf("Medal-Blue.png")),
-                        cyclist.nwp() + " won a stage"
+                        ImageLoader.Load((Image)ImageLoader.GetObject("Medal-Blue.png")),
+                        cyclist.GetLastName() + " won a stage"
                     });
                 }
                 else
                 {
                     notesGrid.Rows.Add(new object[]
                     {
-                        ImageLoader.Load((Image)ImageLoader.grf("Medal-Blue.png")),
-                        cyclist.nwp() + " placed top 3 on a stage"
+                        ImageLoader.Load((Image)ImageLoader.GetObject("Medal-Blue.png")),
+                        cyclist.GetLastName() + " placed top 3 on a stage"
                     });
                 }
             }
@@ -244,50 +244,50 @@ public sealed class RaceOverview : UserControl
                 {
                     notesGrid.Rows.Add(new object[]
                     {
-                        ImageLoader.Load((Image)ImageLoader.grf("Medal-Blue.png")),
-                        cyclist.nwp() + " won " + count.ToString() + Resources2.fkm(2142924218)
+                        ImageLoader.Load((Image)ImageLoader.GetObject("Medal-Blue.png")),
+                        cyclist.GetLastName() + " won " + count.ToString() + Resources2.fkm(2142924218)
                     });
                 }
                 else
                 {
                     notesGrid.Rows.Add(new object[]
                     {
-                        ImageLoader.Load((Image)ImageLoader.grf("Medal-Blue.png")),
-                        cyclist.nwp() + " won " + count.ToString() + Resources2.fkm(2143015347)
+                        ImageLoader.Load((Image)ImageLoader.GetObject("Medal-Blue.png")),
+                        cyclist.GetLastName() + " won " + count.ToString() + Resources2.fkm(2143015347)
                     });
                 }
             }
         }
 
-        var sortedCyclists = topCyclists.OrderByDescending(y => y.nwc()).ToList();
+        var sortedCyclists = topCyclists.OrderByDescending(y => y.GetRating()).ToList();
         // An empty list gives 0 here and the loop adds nothing.
-        var topValue = sortedCyclists.Count > 0 ? sortedCyclists[0].nwc() : 0d;
+        var topValue = sortedCyclists.Count > 0 ? sortedCyclists[0].GetRating() : 0d;
         foreach (var cyclist in sortedCyclists)
         {
-            // && binds tighter than ||, so a rider is flagged when (nwc ≤ 90 and more than 3 below
-            // the top) or lto > 0 or ltj ≥ 55. With a top of 88, 84.5 is flagged and 85 is not.
-            if ((cyclist.nwc() <= 90) && (cyclist.nwc() < topValue - 3) || (cyclist.lto() > 0 || cyclist.ltj() >= 55))
+            // && binds tighter than ||, so a rider is flagged when (GetRating ≤ 90 and more than 3 below
+            // the top) or GetInjury > 0 or GetFatigue ≥ 55. With a top of 88, 84.5 is flagged and 85 is not.
+            if ((cyclist.GetRating() <= 90) && (cyclist.GetRating() < topValue - 3) || (cyclist.GetInjury() > 0 || cyclist.GetFatigue() >= 55))
             {
                 notesGrid.Rows.Add(new object[]
                 {
-                    ImageLoader.Load((Image)ImageLoader.grf("warning.png")),
-                    "Please check " + cyclist.nwp()
+                    ImageLoader.Load((Image)ImageLoader.GetObject("warning.png")),
+                    "Please check " + cyclist.GetLastName()
                 });
             }
         }
 
-        // Same test as the details branch. Stage races list at most six riders ordered by ogb
+        // Same test as the details branch. Stage races list at most six riders ordered by StageRace
         // descending; otherwise the label and grid are hidden.
-        if (race.mjl())
+        if (race.IsStageRace())
         {
-            foreach (var cyclist in race.ogd().OrderByDescending(y => y.ogb).Take(6).ToList())
+            foreach (var cyclist in race.GetRiders().OrderByDescending(y => y.StageRace).Take(6).ToList())
             {
                 ridersGrid.Rows.Add(new object[]
                     {
                         cyclist.GetNation().GetFlag(),
                         cyclist.GetFullName(),
-                        cyclist.nuy(),
-                        cyclist.oan()
+                        cyclist.GetTeamLogo(),
+                        cyclist.GetTeamShortName()
                     });
                 // The "eypn" link cell carries the cyclist and "eypx" carries ntz(). Both keys are
                 // the column names from InitializeComponent.
@@ -305,25 +305,25 @@ public sealed class RaceOverview : UserControl
 
     private void ShowOneDayRaceDetails()
     {
-        // Reads only the first entry of ogc(), so an empty list throws here.
-        var stageFile = CurrentRace.ogc()[0].omp(0);
+        // Reads only the first entry of GetStages(), so an empty list throws here.
+        var stageFile = CurrentRace.GetStages()[0].GetFile(0);
         // The hidden column stays in the grid, so every row below still supplies three values.
         detailsGrid.Columns[Resources2.fkm(2142923878)].Visible = false;
         detailsGrid.Rows.Add(new object[]
             {
                 ImageLoader.Load("train-icon-plus.png", new Size(16, 16)),
                 AppContext.EmptyImage,
-                stageFile.meu()
+                stageFile.GetRoute()
             });
         detailsGrid.Rows.Add(new object[]
             {
-                stageFile.oem(),
+                stageFile.GetIcon(),
                 AppContext.EmptyImage,
-                "One-Day Race - " + stageFile.mew()
+                "One-Day Race - " + stageFile.GetStageType()
             });
         // Only the exact value "Yes" gives the World Tour row. Any other value, empty included, is
         // shown as World Cup with the value appended.
-        if (stageFile.mev() == "Yes")
+        if (stageFile.GetWorldTour() == "Yes")
         {
             detailsGrid.Rows.Add(new object[]
                 {
@@ -338,43 +338,43 @@ public sealed class RaceOverview : UserControl
                 {
                     ImageLoader.Load("WC.png", new Size(16, 16)),
                     AppContext.EmptyImage,
-                    "World Cup One-Day Race - " + stageFile.mev()
+                    "World Cup One-Day Race - " + stageFile.GetWorldTour()
                 });
         }
         detailsGrid.Rows.Add(new object[]
             {
                 ImageLoader.Load("icon-distance.png", new Size(16, 16)),
                 AppContext.EmptyImage,
-                "Distance: " + stageFile.oej().ToString(Resources2.fkm(2142889853)) + "km"
+                "Distance: " + stageFile.GetDistance().ToString(Resources2.fkm(2142889853)) + "km"
             });
         detailsGrid.Rows.Add(new object[]
             {
                 ImageLoader.Load("icon-vertical-climbing.png", new Size(16, 16)),
                 AppContext.EmptyImage,
-                "Vertical Ascent: " + stageFile.oew().ToString(Resources2.fkm(2142889853)) + "m"
+                "Vertical Ascent: " + stageFile.GetAscent().ToString(Resources2.fkm(2142889853)) + "m"
             });
-        // The row is added when oek() is positive, but its text comes from mfe().
-        if (stageFile.oek() > 0)
+        // The row is added when GetSummitFinishes() is positive, but its text comes from GetSummitFinishesText().
+        if (stageFile.GetSummitFinishes() > 0)
         {
             detailsGrid.Rows.Add(new object[]
                 {
                     ImageLoader.Load("icon-summit-finishes.png", new Size(16, 16)),
                     AppContext.EmptyImage,
-                    "Summit Finishes: " + stageFile.mfe()
+                    "Summit Finishes: " + stageFile.GetSummitFinishesText()
                 });
         }
     }
 
     /// <summary>
-    /// The first row counts ogc(). One row per ogp() entry follows.
+    /// The first row counts GetStages(). One row per GetStageTypes() entry follows.
     /// </summary>
     private void ShowStageRaceDetails()
     {
         detailsGrid.Rows.Add(new object[]
             {
-                ImageLoader.Load((Image)ImageLoader.grf("train-icon-plus.png")),
+                ImageLoader.Load((Image)ImageLoader.GetObject("train-icon-plus.png")),
                 AppContext.EmptyImage,
-                CurrentRace.ogc().Count.ToString() + " Stages"
+                CurrentRace.GetStages().Count.ToString() + " Stages"
             });
 
         var showExtraIcon = false;
@@ -382,7 +382,7 @@ public sealed class RaceOverview : UserControl
         // rows added so far stay, and the column visibility below is still set.
         try
         {
-            var stageTypes = CurrentRace.ogp();
+            var stageTypes = CurrentRace.GetStageTypes();
             foreach (var stageType in stageTypes)
             {
                 // Everything before the first "x" is the type and is matched exactly, trailing
@@ -395,30 +395,30 @@ public sealed class RaceOverview : UserControl
                 Image extraIcon = AppContext.EmptyImage;
                 if (typeName == "Mountain ")
                 {
-                    typeIcon = AppContext.njo("icon-mountains.png");
+                    typeIcon = AppContext.GetImage("icon-mountains.png");
                 }
                 if (typeName == "Flat ")
                 {
-                    typeIcon = AppContext.njo("icon-stage-flat.png");
+                    typeIcon = AppContext.GetImage("icon-stage-flat.png");
                 }
                 if (typeName == "Gravel/Cobbles ")
                 {
-                    typeIcon = AppContext.njo("icon-gravel.png");
+                    typeIcon = AppContext.GetImage("icon-gravel.png");
                 }
                 if (typeName == "Hill ")
                 {
-                    typeIcon = AppContext.njo("icon-base.png");
+                    typeIcon = AppContext.GetImage("icon-base.png");
                 }
                 if (typeName == "Timetrial Flat ")
                 {
-                    typeIcon = AppContext.njo("icon-base.png");
-                    extraIcon = ImageLoader.Load((Image)ImageLoader.grf(Resources2.fkm(2142993946)));
+                    typeIcon = AppContext.GetImage("icon-base.png");
+                    extraIcon = ImageLoader.Load((Image)ImageLoader.GetObject(Resources2.fkm(2142993946)));
                     showExtraIcon = true;
                 }
                 if (typeName == "Timetrial ")
                 {
-                    typeIcon = AppContext.njo("icon-base.png");
-                    extraIcon = AppContext.njo("icon-gravel.png");
+                    typeIcon = AppContext.GetImage("icon-base.png");
+                    extraIcon = AppContext.GetImage("icon-gravel.png");
                     showExtraIcon = true;
                 }
                 detailsGrid.Rows.Add(new object[]

@@ -116,31 +116,31 @@ public sealed class RaceOverviewControl : UserControl
             this.CurrentRace = race;
             this.raceHeaderPanel.SetTitle(race, Resources2.fkm(2142979690));
             this.headerPanel.SetTitle(Resources2.fkm(2142931214));
-            this.raceSummary.krq(race);
+            this.raceSummary.SetRace(race);
             // The general, points and mountain lists are checked for entries below, and the youth
             // list is only looped over.
-            List<PCM_Explorer.Common.Rank> generalRanking = race.ohz(Resources2.fkm(2142880974));
-            List<PCM_Explorer.Common.Rank> pointsRanking = race.ohz(Resources2.fkm(2142880988));
-            List<PCM_Explorer.Common.Rank> mountainRanking = race.ohz(Resources2.fkm(2142880995));
-            List<PCM_Explorer.Common.Rank> youthRanking = race.ohz(Resources2.fkm(2142881008));
-            if (race.mjm())
+            List<PCM_Explorer.Common.Rank> generalRanking = race.GetRanking(Resources2.fkm(2142880974));
+            List<PCM_Explorer.Common.Rank> pointsRanking = race.GetRanking(Resources2.fkm(2142880988));
+            List<PCM_Explorer.Common.Rank> mountainRanking = race.GetRanking(Resources2.fkm(2142880995));
+            List<PCM_Explorer.Common.Rank> youthRanking = race.GetRanking(Resources2.fkm(2142881008));
+            if (race.IsFinished())
             {
                 this.stageCountLabel.Visible = false;
             }
             else
             {
-                this.stageCountLabel.Text = Resources2.fkm(2142934100) + race.okc().ToString() + Resources2.fkm(2142934120) + race.ogc().Count.ToString();
+                this.stageCountLabel.Text = Resources2.fkm(2142934100) + race.GetStagesRun().ToString() + Resources2.fkm(2142934120) + race.GetStages().Count.ToString();
             }
             // An empty general ranking, as in a race not yet started, hides the leader panel.
             if (generalRanking.Count > 0)
             {
-                ImageLoader.Load((Image)generalRanking[0].moq().lru((PCM_Explorer.Common.Cyclist.nz)1, race.oic(Resources2.fkm(2142934141))), this.LeaderPhoto);
-                this.leaderNameLink.Text = generalRanking[0].moq().nwa() + Environment.NewLine + generalRanking[0].moq().nwp();
-                this.leaderNameLink.Tag = generalRanking[0].moq();
-                this.leaderTeamLink.Text = generalRanking[0].moq().GetTeamName();
-                this.leaderTeamLink.Tag = generalRanking[0].moq().GetTeam();
-                this.LeaderTeamLogo.Image = generalRanking[0].moq().GetNation().nta();
-                this.LeaderTeamLogo.Tag = generalRanking[0].moq().GetNation();
+                ImageLoader.Load((Image)generalRanking[0].Rider().GetPhoto(PCM_Explorer.Common.Cyclist.PhotoKind.Portrait, race.GetJersey(Resources2.fkm(2142934141))), this.LeaderPhoto);
+                this.leaderNameLink.Text = generalRanking[0].Rider().GetFirstName() + Environment.NewLine + generalRanking[0].Rider().GetLastName();
+                this.leaderNameLink.Tag = generalRanking[0].Rider();
+                this.leaderTeamLink.Text = generalRanking[0].Rider().GetTeamName();
+                this.leaderTeamLink.Tag = generalRanking[0].Rider().GetTeam();
+                this.LeaderTeamLogo.Image = generalRanking[0].Rider().GetNation().GetSmallFlag();
+                this.LeaderTeamLogo.Tag = generalRanking[0].Rider().GetNation();
             }
             else
             {
@@ -150,13 +150,13 @@ public sealed class RaceOverviewControl : UserControl
             // shown.
             if (pointsRanking.Count > 0)
             {
-                ImageLoader.Load((Image)pointsRanking[0].moq().lru((PCM_Explorer.Common.Cyclist.nz)1, race.oic(Resources2.fkm(2142880988))), this.PointsPhoto);
-                this.pointsNameLink.Text = pointsRanking[0].moq().nwa() + Environment.NewLine + pointsRanking[0].moq().nwp();
-                this.pointsNameLink.Tag = pointsRanking[0].moq();
-                this.pointsTeamLink.Text = pointsRanking[0].moq().GetTeamName();
-                this.pointsTeamLink.Tag = pointsRanking[0].moq().GetTeam();
-                this.PointsTeamLogo.Image = pointsRanking[0].moq().GetNation().nta();
-                this.PointsTeamLogo.Tag = pointsRanking[0].moq().GetNation();
+                ImageLoader.Load((Image)pointsRanking[0].Rider().GetPhoto(PCM_Explorer.Common.Cyclist.PhotoKind.Portrait, race.GetJersey(Resources2.fkm(2142880988))), this.PointsPhoto);
+                this.pointsNameLink.Text = pointsRanking[0].Rider().GetFirstName() + Environment.NewLine + pointsRanking[0].Rider().GetLastName();
+                this.pointsNameLink.Tag = pointsRanking[0].Rider();
+                this.pointsTeamLink.Text = pointsRanking[0].Rider().GetTeamName();
+                this.pointsTeamLink.Tag = pointsRanking[0].Rider().GetTeam();
+                this.PointsTeamLogo.Image = pointsRanking[0].Rider().GetNation().GetSmallFlag();
+                this.PointsTeamLogo.Tag = pointsRanking[0].Rider().GetNation();
             }
             else
             {
@@ -164,24 +164,24 @@ public sealed class RaceOverviewControl : UserControl
             }
             if (mountainRanking.Count > 0)
             {
-                ImageLoader.Load((Image)mountainRanking[0].moq().lru((PCM_Explorer.Common.Cyclist.nz)1, race.oic(Resources2.fkm(2142880995))), this.MountainPhoto);
-                this.mountainNameLink.Text = mountainRanking[0].moq().nwa() + Environment.NewLine + mountainRanking[0].moq().nwp();
-                this.mountainNameLink.Tag = mountainRanking[0].moq();
-                this.mountainTeamLink.Text = mountainRanking[0].moq().GetTeamName();
-                this.mountainTeamLink.Tag = mountainRanking[0].moq().GetTeam();
-                this.MountainTeamLogo.Image = mountainRanking[0].moq().GetNation().nta();
-                this.MountainTeamLogo.Tag = mountainRanking[0].moq().GetNation();
+                ImageLoader.Load((Image)mountainRanking[0].Rider().GetPhoto(PCM_Explorer.Common.Cyclist.PhotoKind.Portrait, race.GetJersey(Resources2.fkm(2142880995))), this.MountainPhoto);
+                this.mountainNameLink.Text = mountainRanking[0].Rider().GetFirstName() + Environment.NewLine + mountainRanking[0].Rider().GetLastName();
+                this.mountainNameLink.Tag = mountainRanking[0].Rider();
+                this.mountainTeamLink.Text = mountainRanking[0].Rider().GetTeamName();
+                this.mountainTeamLink.Tag = mountainRanking[0].Rider().GetTeam();
+                this.MountainTeamLogo.Image = mountainRanking[0].Rider().GetNation().GetSmallFlag();
+                this.MountainTeamLogo.Tag = mountainRanking[0].Rider().GetNation();
             }
             else
             {
                 this.mountainPanel.Visible = false;
             }
-            // Favourites come from race.ohc(5). A position of -1 means the rider has no place in
+            // Favourites come from race.GetFavourites(5). A position of -1 means the rider has no place in
             // the general ranking, and a fixed text replaces the formatted number.
-            foreach (PCM_Explorer.Common.Cyclist cyclist in race.ohc(5))
+            foreach (PCM_Explorer.Common.Cyclist cyclist in race.GetFavourites(5))
             {
-                int position = race.mip(Resources2.fkm(2142880974), cyclist);
-                string positionText = AppContext.njq(position);
+                int position = race.GetPosition(Resources2.fkm(2142880974), cyclist);
+                string positionText = AppContext.FormatPosition(position);
                 if (position == -1)
                 {
                     positionText = Resources2.fkm(2143014593);
@@ -190,8 +190,8 @@ public sealed class RaceOverviewControl : UserControl
                 {
                     cyclist.GetNation().GetFlag(),
                     cyclist.GetFullName(),
-                    cyclist.nuy(),
-                    cyclist.oan(),
+                    cyclist.GetTeamLogo(),
+                    cyclist.GetTeamShortName(),
                     positionText
                 });
                 // Rows are only appended, so Count - 1 is the row just added. The Tag carries the
@@ -202,46 +202,46 @@ public sealed class RaceOverviewControl : UserControl
             // Take(7), a list of 4 gives 4 rows and a list of 30 gives 7.
             int rank = 1;
             // -1 means no reference has been taken yet. It is read from the first row only, so
-            // every later row's olf value uses the leader's mor value.
+            // every later row's GetTimeString value uses the leader's GetValue value.
             int reference = -1;
             foreach (PCM_Explorer.Common.Rank entry in (from item in generalRanking
                                                         select item).Take(7))
             {
                 if (reference == -1)
                 {
-                    reference = entry.mor();
+                    reference = entry.GetValue();
                 }
                 this.generalRankingGrid.Rows.Add(new object[]
                 {
                     rank.ToString(),
-                    entry.moq().GetNation().GetFlag(),
-                    entry.moq().GetFullName(),
-                    entry.moq().nuy(),
-                    entry.moq().GetTeamName(),
-                    entry.olf(reference)
+                    entry.Rider().GetNation().GetFlag(),
+                    entry.Rider().GetFullName(),
+                    entry.Rider().GetTeamLogo(),
+                    entry.Rider().GetTeamName(),
+                    entry.GetTimeString(reference)
                 });
                 // The rider cell carries the cyclist and the team cell carries ntz(), looked up by
                 // column name rather than index.
-                this.generalRankingGrid.Rows[this.generalRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934161)].Tag = entry.moq();
-                this.generalRankingGrid.Rows[this.generalRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934188)].Tag = entry.moq().GetTeam();
+                this.generalRankingGrid.Rows[this.generalRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934161)].Tag = entry.Rider();
+                this.generalRankingGrid.Rows[this.generalRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934188)].Tag = entry.Rider().GetTeam();
                 rank++;
             }
             rank = 1;
-            // Points and mountain rows show old() as it is, with no reference value.
+            // Points and mountain rows show GetPointsString() as it is, with no reference value.
             foreach (PCM_Explorer.Common.Rank entry in (from item in pointsRanking
                                                         select item).Take(3))
             {
                 this.pointsRankingGrid.Rows.Add(new object[]
                 {
                     rank.ToString(),
-                    entry.moq().GetNation().GetFlag(),
-                    entry.moq().GetFullName(),
-                    entry.moq().nuy(),
-                    entry.moq().oan(),
-                    entry.old()
+                    entry.Rider().GetNation().GetFlag(),
+                    entry.Rider().GetFullName(),
+                    entry.Rider().GetTeamLogo(),
+                    entry.Rider().GetTeamShortName(),
+                    entry.GetPointsString()
                 });
-                this.pointsRankingGrid.Rows[this.pointsRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934203)].Tag = entry.moq();
-                this.pointsRankingGrid.Rows[this.pointsRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934231)].Tag = entry.moq().GetTeam();
+                this.pointsRankingGrid.Rows[this.pointsRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934203)].Tag = entry.Rider();
+                this.pointsRankingGrid.Rows[this.pointsRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934231)].Tag = entry.Rider().GetTeam();
                 rank++;
             }
             rank = 1;
@@ -251,14 +251,14 @@ public sealed class RaceOverviewControl : UserControl
                 this.mountainRankingGrid.Rows.Add(new object[]
                 {
                     rank.ToString(),
-                    entry.moq().GetNation().GetFlag(),
-                    entry.moq().GetFullName(),
-                    entry.moq().nuy(),
-                    entry.moq().oan(),
-                    entry.old()
+                    entry.Rider().GetNation().GetFlag(),
+                    entry.Rider().GetFullName(),
+                    entry.Rider().GetTeamLogo(),
+                    entry.Rider().GetTeamShortName(),
+                    entry.GetPointsString()
                 });
-                this.mountainRankingGrid.Rows[this.mountainRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934243)].Tag = entry.moq();
-                this.mountainRankingGrid.Rows[this.mountainRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934265)].Tag = entry.moq().GetTeam();
+                this.mountainRankingGrid.Rows[this.mountainRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934243)].Tag = entry.Rider();
+                this.mountainRankingGrid.Rows[this.mountainRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934265)].Tag = entry.Rider().GetTeam();
                 rank++;
             }
             rank = 1;
@@ -270,46 +270,46 @@ public sealed class RaceOverviewControl : UserControl
             {
                 if (reference == -1)
                 {
-                    reference = entry.mor();
+                    reference = entry.GetValue();
                 }
                 this.youthRankingGrid.Rows.Add(new object[]
                 {
                     rank.ToString(),
-                    entry.moq().GetNation().GetFlag(),
-                    entry.moq().GetFullName(),
-                    entry.moq().nuy(),
-                    entry.moq().oan(),
-                    entry.olf(reference)
+                    entry.Rider().GetNation().GetFlag(),
+                    entry.Rider().GetFullName(),
+                    entry.Rider().GetTeamLogo(),
+                    entry.Rider().GetTeamShortName(),
+                    entry.GetTimeString(reference)
                 });
-                this.youthRankingGrid.Rows[this.youthRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142933783)].Tag = entry.moq();
-                this.youthRankingGrid.Rows[this.youthRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142933792)].Tag = entry.moq().GetTeam();
+                this.youthRankingGrid.Rows[this.youthRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142933783)].Tag = entry.Rider();
+                this.youthRankingGrid.Rows[this.youthRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142933792)].Tag = entry.Rider().GetTeam();
                 rank++;
             }
             rank = 1;
             // Reset again for the team ranking, for the same reason.
             reference = -1;
-            foreach (PCM_Explorer.Common.Rank entry in (from item in race.ohz(Resources2.fkm(2142883648))
+            foreach (PCM_Explorer.Common.Rank entry in (from item in race.GetRanking(Resources2.fkm(2142883648))
                                                         select item).Take(3))
             {
                 if (reference == -1)
                 {
-                    reference = entry.mor();
+                    reference = entry.GetValue();
                 }
                 // Team rows have no rider, so only the team cell gets a Tag.
                 this.teamRankingGrid.Rows.Add(new object[]
                 {
                     rank.ToString(),
-                    entry.olb().onp().GetFlag(),
-                    entry.olb().GetName(),
-                    entry.olb().GetLogo(),
-                    entry.olf(reference)
+                    entry.GetTeam().GetNation().GetFlag(),
+                    entry.GetTeam().GetName(),
+                    entry.GetTeam().GetLogo(),
+                    entry.GetTimeString(reference)
                 });
-                this.teamRankingGrid.Rows[this.teamRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142933821)].Tag = entry.olb();
+                this.teamRankingGrid.Rows[this.teamRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142933821)].Tag = entry.GetTeam();
                 rank++;
             }
             // Shows up to five entries. A null rider gets fixed text and the AppContext.EmptyImage image,
             // and no Tag, so that cell holds no object.
-            foreach (PCM_Explorer.Common.Palmares palmares in (from item in race.okf(false)
+            foreach (PCM_Explorer.Common.Palmares palmares in (from item in race.GetPastWinners(false)
                                                                select item).Take(5))
             {
                 if (palmares.Rider() != null)
@@ -335,59 +335,59 @@ public sealed class RaceOverviewControl : UserControl
             // This must run before any stage row is added, because new rows copy RowTemplate. Rows
             // normally take 45 + 4 = 49 px, so 21 stages need 1029 px. At 40 + 3 = 43 px they need
             // 903 px. The grid is 844 px high and has no scrollbars.
-            if (race.ogc().Count >= 21)
+            if (race.GetStages().Count >= 21)
             {
                 this.stagesGrid.RowTemplate.Height = 40;
                 this.stagesGrid.RowTemplate.DividerHeight = 3;
             }
-            // Stage numbers are counted here from 1 in the order ohj() returns, not read from the
+            // Stage numbers are counted here from 1 in the order GetStages() returns, not read from the
             // stage.
             int stageNumber = 1;
-            foreach (PCM_Explorer.Common.Stage stage in race.ohj())
+            foreach (PCM_Explorer.Common.Stage stage in race.GetStages())
             {
-                PCM_Explorer.Common.PCMCEStageFile stageFile = stage.omp(0);
-                // Distance is oej() formatted with a resource format string plus a resource
+                PCM_Explorer.Common.PCMCEStageFile stageFile = stage.GetFile(0);
+                // Distance is GetDistance() formatted with a resource format string plus a resource
                 // suffix.
-                string distanceText = stageFile.oej().ToString(Resources2.fkm(2142889853)) + Resources2.fkm(2143025282);
-                PCM_Explorer.Common.Cyclist winner = stage.omk();
+                string distanceText = stageFile.GetDistance().ToString(Resources2.fkm(2142889853)) + Resources2.fkm(2143025282);
+                PCM_Explorer.Common.Cyclist winner = stage.GetWinner();
                 // Gives the same value on every pass. With no stages the column keeps its hidden
                 // designer default.
-                this.stagesGrid.Columns[Resources2.fkm(2142956981)].Visible = race.mjp();
+                this.stagesGrid.Columns[Resources2.fkm(2142956981)].Visible = race.HasExtras();
                 // Without a winner, the flag cell gets AppContext.EmptyImage and the winner cell shows
-                // stageFile.mfb(). That cell has no Tag and gets a different font.
+                // stageFile.GetDate(). That cell has no Tag and gets a different font.
                 if (winner != null)
                 {
                     this.stagesGrid.Rows.Add(new object[]
                     {
                         stageNumber.ToString(),
-                        stageFile.oem(),
-                        stageFile.oex(),
+                        stageFile.GetIcon(),
+                        stageFile.GetExtraIcon(),
                         distanceText,
-                        stageFile.ofb(30),
-                        winner.nuy(),
-                        winner.oat()
+                        stageFile.GetRoute(30),
+                        winner.GetTeamLogo(),
+                        winner.GetShortName()
                     });
                     this.stagesGrid.Rows[this.stagesGrid.Rows.Count - 1].Cells[Resources2.fkm(2142933850)].Tag = winner;
                     // The route cell font is set on each row and overrides the column default,
-                    // through FontScaler.guv.
-                    this.stagesGrid.Rows[this.stagesGrid.Rows.Count - 1].Cells[Resources2.fkm(2142956947)].Style.Font = new Font(Resources2.fkm(2142880140), FontScaler.guv(9.75f));
+                    // through FontScaler.Scale.
+                    this.stagesGrid.Rows[this.stagesGrid.Rows.Count - 1].Cells[Resources2.fkm(2142956947)].Style.Font = new Font(Resources2.fkm(2142880140), FontScaler.Scale(9.75f));
                 }
                 else
                 {
                     this.stagesGrid.Rows.Add(new object[]
                     {
                         stageNumber.ToString(),
-                        stageFile.oem(),
-                        stageFile.oex(),
+                        stageFile.GetIcon(),
+                        stageFile.GetExtraIcon(),
                         distanceText,
-                        stageFile.ofb(30),
+                        stageFile.GetRoute(30),
                         AppContext.EmptyImage,
-                        stageFile.mfb()
+                        stageFile.GetDate()
                     });
-                    // The winner cell font is replaced so the mfb() text does not use the column's
+                    // The winner cell font is replaced so the GetDate() text does not use the column's
                     // 8.25 pt link font.
-                    this.stagesGrid.Rows[this.stagesGrid.Rows.Count - 1].Cells[Resources2.fkm(2142933850)].Style.Font = new Font(Resources2.fkm(2143017496), FontScaler.guv(10f));
-                    this.stagesGrid.Rows[this.stagesGrid.Rows.Count - 1].Cells[Resources2.fkm(2142956947)].Style.Font = new Font(Resources2.fkm(2142880140), FontScaler.guv(9.75f));
+                    this.stagesGrid.Rows[this.stagesGrid.Rows.Count - 1].Cells[Resources2.fkm(2142933850)].Style.Font = new Font(Resources2.fkm(2143017496), FontScaler.Scale(10f));
+                    this.stagesGrid.Rows[this.stagesGrid.Rows.Count - 1].Cells[Resources2.fkm(2142956947)].Style.Font = new Font(Resources2.fkm(2142880140), FontScaler.Scale(9.75f));
                 }
                 stageNumber++;
             }
@@ -398,7 +398,7 @@ public sealed class RaceOverviewControl : UserControl
         /// </summary>
         private void DetailsButton_Click(object sender, EventArgs e)
         {
-            this.raceSummary.krr();
+            this.raceSummary.ToggleDetails();
         }
 
         /// <summary>

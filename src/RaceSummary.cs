@@ -20,24 +20,24 @@ public sealed class RaceSummary : UserControl
         Controls.Add(rowsPanel);
     }
 
-    public void krq(Race race)
+    public void SetRace(Race race)
     {
         double distance = 0;
-        foreach (Stage stage in race.ogc())
+        foreach (Stage stage in race.GetStages())
         {
-            distance += stage.omp(0).oej();
+            distance += stage.GetFile(0).GetDistance();
         }
         Label summaryLabel = new Label();
         summaryLabel.AutoSize = true;
-        summaryLabel.Text = race.ohi() + Environment.NewLine + race.ogc().Count + " stages, " + distance.ToString("0.0") + " km";
+        summaryLabel.Text = race.GetName() + Environment.NewLine + race.GetStages().Count + " stages, " + distance.ToString("0.0") + " km";
         rowsPanel.Controls.Add(summaryLabel);
 
         int number = 1;
-        foreach (Stage stage in race.ogc())
+        foreach (Stage stage in race.GetStages())
         {
             Label detailLabel = new Label();
             detailLabel.AutoSize = true;
-            detailLabel.Text = number + ". " + stage.omp(0).ofb(30) + " " + stage.omp(0).oej().ToString("0.0") + " km";
+            detailLabel.Text = number + ". " + stage.GetFile(0).GetRoute(30) + " " + stage.GetFile(0).GetDistance().ToString("0.0") + " km";
             detailLabel.Visible = false;
             rowsPanel.Controls.Add(detailLabel);
             detailLabels.Add(detailLabel);
@@ -45,7 +45,7 @@ public sealed class RaceSummary : UserControl
         }
     }
 
-    public void krr()
+    public void ToggleDetails()
     {
         detailsShown = !detailsShown;
         foreach (Label detailLabel in detailLabels)

@@ -60,11 +60,11 @@ public static class Career
 
     public static Cyclist Rider(string lastName)
     {
-        return AppContext.Game.GetCyclists().Find(x => x.nwp() == lastName);
+        return AppContext.Game.GetCyclists().Find(x => x.GetLastName() == lastName);
     }
 
     public static Race Race(string name)
     {
-        return AppContext.Game.GetRaces().Find(x => x.ohi() == name);
+        return AppContext.Game.GetRaces().Find(x => x.GetName() == name);
     }
 }

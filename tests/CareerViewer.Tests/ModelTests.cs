@@ -37,14 +37,14 @@ public class ModelTests
         Assert.Equal("Lowlands Cycling", mulder.GetTeam().GetName());
         Assert.Same(game.GetPlayerTeam(), mulder.GetNextContract().GetTeam());
         Assert.Null(Career.Rider("Hughes").GetTeam());
-        Assert.Equal("Tour de France", game.race_TDF.ohi());
-        Assert.Equal(21, game.race_TDF.ogc().Count);
-        Assert.Equal(10, game.race_TDF.okc());
-        Assert.False(game.race_TDF.mjm());
-        Assert.Same(Career.Rider("Visser"), game.race_TDF.ohz(S(2142880974))[0].moq());
-        Assert.Equal(2, game.race_TDF.mip(S(2142880974), Career.Rider("Ruiz")));
-        Assert.Equal(-1, game.race_TDF.mip(S(2142880974), mulder));
-        Assert.Equal(new[] { "Flat x8", "Hill x4", "Gravel/Cobbles x1", "Timetrial Flat x1", "Mountain x6", "Timetrial x1" }, game.race_TDF.ogp());
+        Assert.Equal("Tour de France", game.race_TDF.GetName());
+        Assert.Equal(21, game.race_TDF.GetStages().Count);
+        Assert.Equal(10, game.race_TDF.GetStagesRun());
+        Assert.False(game.race_TDF.IsFinished());
+        Assert.Same(Career.Rider("Visser"), game.race_TDF.GetRanking(S(2142880974))[0].Rider());
+        Assert.Equal(2, game.race_TDF.GetPosition(S(2142880974), Career.Rider("Ruiz")));
+        Assert.Equal(-1, game.race_TDF.GetPosition(S(2142880974), mulder));
+        Assert.Equal(new[] { "Flat x8", "Hill x4", "Gravel/Cobbles x1", "Timetrial Flat x1", "Mountain x6", "Timetrial x1" }, game.race_TDF.GetStageTypes());
         Assert.Equal(28, mulder.GetAge());
     }
 
@@ -133,8 +133,8 @@ public class ModelTests
     public void CreateRankViewHidesTheTime()
     {
         Rank rank = Result("Tour de France", "Ruiz", 2, 1).CreateRankView();
-        Assert.Same(Career.Rider("Ruiz"), rank.moq());
-        Assert.Equal(string.Empty, rank.olf(0));
+        Assert.Same(Career.Rider("Ruiz"), rank.Rider());
+        Assert.Equal(string.Empty, rank.GetTimeString(0));
     }
 
     [Fact]
@@ -145,9 +145,9 @@ public class ModelTests
         PlanningCyclist unranked = new PlanningCyclist(Career.Rider("Jacobs"));
         PlanningCyclist other = new PlanningCyclist(Career.Rider("Visser"));
         PlanningPackage package = new PlanningPackage(new List<PlanningCyclist> { visser, ruiz, unranked }, new List<PlanningCyclist> { other });
-        Assert.Equal(new[] { ruiz, visser }, package.GetRankedLeaders(az.StageRace));
-        Assert.Equal(new[] { visser }, package.GetRankedLeaders(az.Hill));
-        Assert.Empty(package.GetRankedLeaders(az.Sprint));
+        Assert.Equal(new[] { ruiz, visser }, package.GetRankedLeaders(RankType.StageRace));
+        Assert.Equal(new[] { visser }, package.GetRankedLeaders(RankType.Hill));
+        Assert.Empty(package.GetRankedLeaders(RankType.Sprint));
         Assert.Same(visser, package.FindCyclist(Career.Rider("Visser")));
         Assert.Null(package.FindCyclist(Career.Rider("Mulder")));
         Assert.Equal(new[] { visser, ruiz, unranked, other }, package.GetAllCyclists());

@@ -10,7 +10,7 @@ public class ProgramTests
         using (Form form = Program.CreateForm(new[] { career, "dashboard", "Paris-Nice" }))
         {
             RaceOverviewControl screen = Assert.IsType<RaceOverviewControl>(form.Controls[0]);
-            Assert.Equal("Paris-Nice", screen.CurrentRace.ohi());
+            Assert.Equal("Paris-Nice", screen.CurrentRace.GetName());
             Assert.Equal(1080, form.ClientSize.Height);
         }
         using (Form form = Program.CreateForm(new[] { career, "transfers" }))

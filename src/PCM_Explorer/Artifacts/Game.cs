@@ -148,10 +148,10 @@ namespace PCM_Explorer.Artifacts
 						{
 							value = (int)r.Attribute("value")
 						};
-						rank.moq(ranking.Count + 1);
+						rank.Position(ranking.Count + 1);
 						if (r.Attribute("rider") != null)
 						{
-							rank.moq(this.cyclists[(int)r.Attribute("rider")]);
+							rank.Rider(this.cyclists[(int)r.Attribute("rider")]);
 						}
 						if (r.Attribute("team") != null)
 						{
@@ -184,7 +184,7 @@ namespace PCM_Explorer.Artifacts
 		/// <summary>
 		/// The game's current date.
 		/// </summary>
-		public DateTime nqc()
+		public DateTime GetDate()
 		{
 			return this.date;
 		}

@@ -24,17 +24,17 @@ namespace PCM_Explorer.Common
 			this.year = year;
 		}
 
-		public Cyclist lip()
+		public Cyclist Rider()
 		{
 			return this.rider;
 		}
 
-		public Race nrv()
+		public Race RaceRef()
 		{
 			return this.race;
 		}
 
-		public int nry()
+		public int Position()
 		{
 			return this.position;
 		}

@@ -42,13 +42,13 @@ namespace PCM_Explorer.Common
 
 		public Image GetFlag()
 		{
-			return (Image)ImageLoader.grf(this.flag);
+			return (Image)ImageLoader.GetObject(this.flag);
 		}
 
 		/// <summary>
 		/// The flag at the 24 by 24 size of the leader panels.
 		/// </summary>
-		public Image nta()
+		public Image GetSmallFlag()
 		{
 			return ImageLoader.Load(this.flag, new Size(24, 24));
 		}

@@ -12,7 +12,7 @@ namespace PCM_Explorer.Common
 	[Serializable]
 	public sealed class Cyclist
 	{
-		public enum nz
+		public enum PhotoKind
 		{
 			Portrait = 1
 		}
@@ -76,17 +76,17 @@ namespace PCM_Explorer.Common
 		/// <summary>
 		/// The stage-race ability, which orders a stage race's riders.
 		/// </summary>
-		public double ogb
+		public double StageRace
 		{
 			get { return this.stageRace; }
 		}
 
-		public string nwa()
+		public string GetFirstName()
 		{
 			return this.firstName;
 		}
 
-		public string nwp()
+		public string GetLastName()
 		{
 			return this.lastName;
 		}
@@ -99,7 +99,7 @@ namespace PCM_Explorer.Common
 		/// <summary>
 		/// The first initial and the last name, for the narrow name columns.
 		/// </summary>
-		public string oat()
+		public string GetShortName()
 		{
 			return this.firstName.Substring(0, 1) + ". " + this.lastName;
 		}
@@ -130,7 +130,7 @@ namespace PCM_Explorer.Common
 		/// <summary>
 		/// The team's abbreviation, for the narrow team columns.
 		/// </summary>
-		public string oan()
+		public string GetTeamShortName()
 		{
 			return this.GetTeam() == null ? string.Empty : this.GetTeam().GetShortName(true, 4);
 		}
@@ -138,7 +138,7 @@ namespace PCM_Explorer.Common
 		/// <summary>
 		/// The team's logo, or the empty image for a rider without a team.
 		/// </summary>
-		public Image nuy()
+		public Image GetTeamLogo()
 		{
 			return this.GetTeam() == null ? AppContext.EmptyImage : this.GetTeam().GetLogo();
 		}
@@ -146,18 +146,18 @@ namespace PCM_Explorer.Common
 		/// <summary>
 		/// The rider's photo; a rider without one is shown by the jersey he wears, if any.
 		/// </summary>
-		public object lru(nz kind, object jersey)
+		public object GetPhoto(PhotoKind kind, object jersey)
 		{
 			if (this.photo != null)
 			{
-				return ImageLoader.grf(this.photo);
+				return ImageLoader.GetObject(this.photo);
 			}
-			return jersey == null ? null : ImageLoader.grf((string)jersey);
+			return jersey == null ? null : ImageLoader.GetObject((string)jersey);
 		}
 
 		public int GetAge()
 		{
-			return AppContext.Game.nqc().Year - this.birthYear;
+			return AppContext.Game.GetDate().Year - this.birthYear;
 		}
 
 		public RiderType GetSpecialty()
@@ -203,7 +203,7 @@ namespace PCM_Explorer.Common
 		/// <summary>
 		/// The overall rating.
 		/// </summary>
-		public double nwc()
+		public double GetRating()
 		{
 			return this.rating;
 		}
@@ -211,17 +211,17 @@ namespace PCM_Explorer.Common
 		/// <summary>
 		/// Days of injury left; 0 when fit.
 		/// </summary>
-		public int lto()
+		public int GetInjury()
 		{
 			return this.injury;
 		}
 
-		public int ltj()
+		public int GetFatigue()
 		{
 			return this.fatigue;
 		}
 
-		public int nry()
+		public int GetPopularity()
 		{
 			return this.popularity;
 		}
@@ -247,7 +247,7 @@ namespace PCM_Explorer.Common
 		/// <summary>
 		/// The palmares of one season, or of every season for 0.
 		/// </summary>
-		public List<CombinedPalmares> nvc(int year)
+		public List<CombinedPalmares> GetPalmares(int year)
 		{
 			return this.palmares.Where(x => year == 0 || x.Year() == year).ToList();
 		}

@@ -29,67 +29,67 @@ namespace PCM_Explorer.Common
 
 		public int summitFinishes;
 
-		public double oej()
+		public double GetDistance()
 		{
 			return this.distance;
 		}
 
-		public double oew()
+		public double GetAscent()
 		{
 			return this.ascent;
 		}
 
-		public Image oem()
+		public Image GetIcon()
 		{
-			return (Image)ImageLoader.grf(this.icon);
+			return (Image)ImageLoader.GetObject(this.icon);
 		}
 
 		/// <summary>
 		/// The icon of the stage's extra (cobbles, gravel), or the empty image.
 		/// </summary>
-		public Image oex()
+		public Image GetExtraIcon()
 		{
-			return this.extra == null ? AppContext.EmptyImage : (Image)ImageLoader.grf(this.extra);
+			return this.extra == null ? AppContext.EmptyImage : (Image)ImageLoader.GetObject(this.extra);
 		}
 
 		/// <summary>
 		/// The route, cut to maxLength characters.
 		/// </summary>
-		public string ofb(int maxLength)
+		public string GetRoute(int maxLength)
 		{
-			string route = this.meu();
+			string route = this.GetRoute();
 			return route.Length > maxLength ? route.Substring(0, maxLength) : route;
 		}
 
 		/// <summary>
 		/// The date, shown in place of the winner while the stage has not been run.
 		/// </summary>
-		public string mfb()
+		public string GetDate()
 		{
 			return this.date;
 		}
 
-		public string meu()
+		public string GetRoute()
 		{
 			return this.start + " - " + this.finish;
 		}
 
-		public string mew()
+		public string GetStageType()
 		{
 			return this.type;
 		}
 
-		public string mev()
+		public string GetWorldTour()
 		{
 			return this.worldTour;
 		}
 
-		public int oek()
+		public int GetSummitFinishes()
 		{
 			return this.summitFinishes;
 		}
 
-		public string mfe()
+		public string GetSummitFinishesText()
 		{
 			return this.summitFinishes.ToString();
 		}

@@ -122,7 +122,7 @@ namespace PCM_Explorer.Common
 				str = Resources2.fkm(2143011472) + this.Stage().ToString();
 			}
 			// Category 5 appends the stage number straight after its label.
-			return string.Concat(str, Resources2.fkm(2142879857), this.RaceRef().ofz());
+			return string.Concat(str, Resources2.fkm(2142879857), this.RaceRef().GetShortName());
 		}
 
 		public string FormatSummary()
@@ -159,10 +159,10 @@ namespace PCM_Explorer.Common
 		{
 			string str = string.Concat(FormatOrdinal(this.Position()), Resources2.fkm(2143020919));
 			// For category 1, a winner's text replaces the ordinal entirely; which text is used
-			// depends on RaceRef().mjl().
+			// depends on RaceRef().IsStageRace().
 			if (this.Category() == 1)
 			{
-				if (!this.RaceRef().mjl())
+				if (!this.RaceRef().IsStageRace())
 				{
 					if (this.Position() != 1)
 					{
@@ -202,11 +202,11 @@ namespace PCM_Explorer.Common
 		}
 
 		/// <summary>
-		/// Starts with the race text from ohi(), then the ordinal and category label.
+		/// Starts with the race text from GetName(), then the ordinal and category label.
 		/// </summary>
 		public string FormatLongResult()
 		{
-			string str = string.Concat(this.RaceRef().ohi(), Resources2.fkm(2143011542));
+			string str = string.Concat(this.RaceRef().GetName(), Resources2.fkm(2143011542));
 			str = string.Concat(str, FormatOrdinal(this.Position()), Resources2.fkm(2143020919));
 			if (this.Category() == 1)
 			{
@@ -263,14 +263,14 @@ namespace PCM_Explorer.Common
 			{
 				str = Resources2.fkm(2143011575);
 			}
-			return string.Concat(new string[] { prefix, str, Resources2.fkm(2142879857), this.RaceRef().ofz() });
+			return string.Concat(new string[] { prefix, str, Resources2.fkm(2142879857), this.RaceRef().GetShortName() });
 		}
 
 		/// <summary>
 		/// Needs RaceRef and Rider set; neither is null-checked. The stored Points is overwritten
 		/// in three passes: a base from position and category, a rider-type adjustment, then one
 		/// race-tier addition. Each call resets the base first, so repeated calls do not
-		/// accumulate. Example: 3rd in category 1, race neither oih nor ogj, mir not 1: base 12,
+		/// accumulate. Example: 3rd in category 1, race neither oih nor ogj, GetStageCount not 1: base 12,
 		/// then the race term is added.
 		/// </summary>
 		public double CalculatePoints()
@@ -278,14 +278,14 @@ namespace PCM_Explorer.Common
 			if (this.Position() == 1 && this.Category() == 1)
 			{
 				this.Points(-6);
-				if (this.RaceRef().mis() == 1 || this.RaceRef().mis() == 2)
+				if (this.RaceRef().GetRaceClass() == 1 || this.RaceRef().GetRaceClass() == 2)
 				{
 					this.Points(-10);
 				}
 			}
 			else if (this.Position() != 1 || this.Category() != 5)
 			{
-				if (this.Position() == 1 && (this.Category() == 2 || this.Category() == 3 || this.Category() == 4) && (this.RaceRef().mis() == 1 || this.RaceRef().mis() == 2))
+				if (this.Position() == 1 && (this.Category() == 2 || this.Category() == 3 || this.Category() == 4) && (this.RaceRef().GetRaceClass() == 1 || this.RaceRef().GetRaceClass() == 2))
 				{
 					this.Points(0);
 				}
@@ -301,7 +301,7 @@ namespace PCM_Explorer.Common
 				{
 					this.Points((double)this.Position() * 2.5);
 				}
-				else if (this.RaceRef().mir() != 1)
+				else if (this.RaceRef().GetStageCount() != 1)
 				{
 					this.Points((double)(this.Position() * 4));
 				}
@@ -323,7 +323,7 @@ namespace PCM_Explorer.Common
 					{
 						if (this.Category() != 2)
 						{
-							if (this.Category() == 5 && this.RaceRef().mir() > 1)
+							if (this.Category() == 5 && this.RaceRef().GetStageCount() > 1)
 							{
 								this.Points(this.Points() + 2);
 							}
@@ -347,7 +347,7 @@ namespace PCM_Explorer.Common
 			{
 				if (this.Category() != 2)
 				{
-					if (this.Category() == 5 && this.RaceRef().mir() > 1)
+					if (this.Category() == 5 && this.RaceRef().GetStageCount() > 1)
 					{
 						this.Points(this.Points() + 10);
 					}
@@ -451,8 +451,8 @@ namespace PCM_Explorer.Common
 			}
 			else if (this.RaceRef().mjb())
 			{
-				// Races whose oga() is in AppContext.niw() get the smaller addition.
-				if (AppContext.niw().Contains(this.RaceRef().oga()))
+				// Races whose Id() is in AppContext.GetSmallerBonusRaces() get the smaller addition.
+				if (AppContext.GetSmallerBonusRaces().Contains(this.RaceRef().Id()))
 				{
 					this.Points(this.Points() + 12);
 				}
@@ -461,23 +461,23 @@ namespace PCM_Explorer.Common
 					this.Points(this.Points() + 26);
 				}
 			}
-			else if (this.RaceRef().mis() != 10)
+			else if (this.RaceRef().GetRaceClass() != 10)
 			{
-				if (this.RaceRef().mis() == 16)
+				if (this.RaceRef().GetRaceClass() == 16)
 				{
 					this.Points(this.Points() + 22);
 				}
-				else if (this.RaceRef().mis() != 11)
+				else if (this.RaceRef().GetRaceClass() != 11)
 				{
-					if (this.RaceRef().mis() == 17)
+					if (this.RaceRef().GetRaceClass() == 17)
 					{
 						this.Points(this.Points() + 26);
 					}
 					else if (!this.RaceRef().mjc())
 					{
-						if (this.RaceRef().mis() != 12)
+						if (this.RaceRef().GetRaceClass() != 12)
 						{
-							if (this.RaceRef().mis() == 18)
+							if (this.RaceRef().GetRaceClass() == 18)
 							{
 								this.Points(this.Points() + 38);
 							}
@@ -497,7 +497,7 @@ namespace PCM_Explorer.Common
 							this.Points(this.Points() + 34);
 						}
 					}
-					else if (AppContext.niw().Contains(this.RaceRef().oga()))
+					else if (AppContext.GetSmallerBonusRaces().Contains(this.RaceRef().Id()))
 					{
 						this.Points(this.Points() + 20);
 					}
@@ -535,8 +535,8 @@ namespace PCM_Explorer.Common
 			{
 				hideTimeString = true
 			};
-			rank.moq(this.Position());
-			rank.moq(this.Rider());
+			rank.Position(this.Position());
+			rank.Rider(this.Rider());
 			return rank;
 		}
 
@@ -583,11 +583,11 @@ namespace PCM_Explorer.Common
 		/// </summary>
 		public double ApplyRecencyBonus()
 		{
-			if (this.Year() == AppContext.Game.nqc().Year - 1)
+			if (this.Year() == AppContext.Game.GetDate().Year - 1)
 			{
 				return this.Points() + 1;
 			}
-			if (this.Year() != AppContext.Game.nqc().Year - 2)
+			if (this.Year() != AppContext.Game.GetDate().Year - 2)
 			{
 				return this.Points();
 			}

@@ -66,10 +66,10 @@ namespace PCM_Explorer.Common
 		/// Only leaders are ranked. Entries with rank -1 are dropped and the rest sorted ascending;
 		/// OrderBy is stable, so ties keep list order. An unhandled rankType returns an empty list.
 		/// </summary>
-		public List<PlanningCyclist> GetRankedLeaders(az rankType)
+		public List<PlanningCyclist> GetRankedLeaders(RankType rankType)
 		{
 			List<PlanningCyclist> list = new List<PlanningCyclist>();
-			if (rankType == az.StageRace)
+			if (rankType == RankType.StageRace)
 			{
 				list = (
 					from x in (
@@ -78,7 +78,7 @@ namespace PCM_Explorer.Common
 						select x).OrderBy<PlanningCyclist, int>((PlanningCyclist x) => x.rankStagerace)
 				select x).ToList<PlanningCyclist>();
 			}
-			else if (rankType == az.Hill)
+			else if (rankType == RankType.Hill)
 			{
 				list = (
 					from x in (
@@ -87,7 +87,7 @@ namespace PCM_Explorer.Common
 						select x).OrderBy<PlanningCyclist, int>((PlanningCyclist x) => x.rankHill)
 				select x).ToList<PlanningCyclist>();
 			}
-			else if (rankType == az.Cobble)
+			else if (rankType == RankType.Cobble)
 			{
 				list = (
 					from x in (
@@ -96,7 +96,7 @@ namespace PCM_Explorer.Common
 						select x).OrderBy<PlanningCyclist, int>((PlanningCyclist x) => x.rankCobble)
 				select x).ToList<PlanningCyclist>();
 			}
-			else if (rankType == az.Sprint)
+			else if (rankType == RankType.Sprint)
 			{
 				list = (
 					from x in (
@@ -105,7 +105,7 @@ namespace PCM_Explorer.Common
 						select x).OrderBy<PlanningCyclist, int>((PlanningCyclist x) => x.rankSprint)
 				select x).ToList<PlanningCyclist>();
 			}
-			else if (rankType == az.TimeTrial)
+			else if (rankType == RankType.TimeTrial)
 			{
 				list = (
 					from x in (

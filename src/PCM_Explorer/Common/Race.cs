@@ -36,27 +36,27 @@ namespace PCM_Explorer.Common
 
 		public List<Palmares> winners = new List<Palmares>();
 
-		public int oga()
+		public int Id()
 		{
 			return this.id;
 		}
 
-		public string ohi()
+		public string GetName()
 		{
 			return this.name;
 		}
 
-		public string ofz()
+		public string GetShortName()
 		{
 			return this.shortName;
 		}
 
-		public string oij()
+		public string GetResultType()
 		{
 			return this.type;
 		}
 
-		public int mis()
+		public int GetRaceClass()
 		{
 			return this.raceClass;
 		}
@@ -64,7 +64,7 @@ namespace PCM_Explorer.Common
 		/// <summary>
 		/// The number of stages.
 		/// </summary>
-		public int mir()
+		public int GetStageCount()
 		{
 			return this.stages.Count;
 		}
@@ -72,7 +72,7 @@ namespace PCM_Explorer.Common
 		/// <summary>
 		/// True for a stage race, false for a one-day race.
 		/// </summary>
-		public bool mjl()
+		public bool IsStageRace()
 		{
 			return this.stages.Count > 1;
 		}
@@ -80,38 +80,33 @@ namespace PCM_Explorer.Common
 		/// <summary>
 		/// True once every stage has a winner.
 		/// </summary>
-		public bool mjm()
+		public bool IsFinished()
 		{
-			return this.stages.All(x => x.omk() != null);
+			return this.stages.All(x => x.GetWinner() != null);
 		}
 
 		/// <summary>
 		/// The number of stages run.
 		/// </summary>
-		public int okc()
+		public int GetStagesRun()
 		{
-			return this.stages.Count(x => x.omk() != null);
+			return this.stages.Count(x => x.GetWinner() != null);
 		}
 
-		public List<Stage> ogc()
+		public List<Stage> GetStages()
 		{
 			return this.stages;
-		}
-
-		public List<Stage> ohj()
-		{
-			return this.ogc();
 		}
 
 		/// <summary>
 		/// True when a stage has an extra, which the stages grid shows in its own column.
 		/// </summary>
-		public bool mjp()
+		public bool HasExtras()
 		{
-			return this.stages.Any(x => x.omp(0).extra != null);
+			return this.stages.Any(x => x.GetFile(0).extra != null);
 		}
 
-		public List<Cyclist> ogd()
+		public List<Cyclist> GetRiders()
 		{
 			return this.riders;
 		}
@@ -119,20 +114,20 @@ namespace PCM_Explorer.Common
 		/// <summary>
 		/// The favourites: the n best rated riders of the start list.
 		/// </summary>
-		public List<Cyclist> ohc(int n)
+		public List<Cyclist> GetFavourites(int n)
 		{
-			return this.riders.OrderByDescending(x => x.nwc()).Take(n).ToList();
+			return this.riders.OrderByDescending(x => x.GetRating()).Take(n).ToList();
 		}
 
-		public Cyclist.CardMode mjn()
+		public Cyclist.CardMode GetCardMode()
 		{
-			return this.mjl() ? Cyclist.CardMode.StageRace : Cyclist.CardMode.Default;
+			return this.IsStageRace() ? Cyclist.CardMode.StageRace : Cyclist.CardMode.Default;
 		}
 
 		/// <summary>
 		/// The ranking of a classification; empty when the race has none.
 		/// </summary>
-		public List<Rank> ohz(string key)
+		public List<Rank> GetRanking(string key)
 		{
 			return this.rankings.ContainsKey(key) ? this.rankings[key] : new List<Rank>();
 		}
@@ -140,16 +135,16 @@ namespace PCM_Explorer.Common
 		/// <summary>
 		/// The rider's place in a ranking, or -1 when he is not in it.
 		/// </summary>
-		public int mip(string key, Cyclist cyclist)
+		public int GetPosition(string key, Cyclist cyclist)
 		{
-			int index = this.ohz(key).FindIndex(x => x.moq() == cyclist);
+			int index = this.GetRanking(key).FindIndex(x => x.Rider() == cyclist);
 			return index == -1 ? -1 : index + 1;
 		}
 
 		/// <summary>
 		/// The jersey of a classification, or null.
 		/// </summary>
-		public object oic(string key)
+		public object GetJersey(string key)
 		{
 			return this.jerseys.ContainsKey(key) ? this.jerseys[key] : null;
 		}
@@ -157,7 +152,7 @@ namespace PCM_Explorer.Common
 		/// <summary>
 		/// The past winners, newest first, or oldest first for true.
 		/// </summary>
-		public List<Palmares> okf(bool oldestFirst)
+		public List<Palmares> GetPastWinners(bool oldestFirst)
 		{
 			return oldestFirst ? this.winners.OrderBy(x => x.Year()).ToList() : this.winners.OrderByDescending(x => x.Year()).ToList();
 		}
@@ -165,9 +160,9 @@ namespace PCM_Explorer.Common
 		/// <summary>
 		/// One "Type xN" entry per stage type, in the order the types first appear.
 		/// </summary>
-		public List<string> ogp()
+		public List<string> GetStageTypes()
 		{
-			return this.stages.GroupBy(x => x.omp(0).mew()).Select(x => x.Key + " x" + x.Count()).ToList();
+			return this.stages.GroupBy(x => x.GetFile(0).GetStageType()).Select(x => x.Key + " x" + x.Count()).ToList();
 		}
 
 		public bool oih() { return this.tiers.Contains("oih"); }

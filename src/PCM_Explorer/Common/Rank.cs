@@ -23,22 +23,22 @@ namespace PCM_Explorer.Common
 		{
 		}
 
-		public Cyclist moq()
+		public Cyclist Rider()
 		{
 			return this.rider;
 		}
 
-		public void moq(int value)
+		public void Position(int value)
 		{
 			this.position = value;
 		}
 
-		public void moq(Cyclist value)
+		public void Rider(Cyclist value)
 		{
 			this.rider = value;
 		}
 
-		public int mor()
+		public int GetValue()
 		{
 			return this.value;
 		}
@@ -47,7 +47,7 @@ namespace PCM_Explorer.Common
 		/// The time as h:mm:ss for the entry whose value is the reference (the leader's), else the
 		/// gap to it with a plus sign.
 		/// </summary>
-		public string olf(int reference)
+		public string GetTimeString(int reference)
 		{
 			if (this.hideTimeString)
 			{
@@ -60,12 +60,12 @@ namespace PCM_Explorer.Common
 			return "+" + FormatTime(this.value - reference);
 		}
 
-		public string old()
+		public string GetPointsString()
 		{
 			return this.value.ToString();
 		}
 
-		public Team olb()
+		public Team GetTeam()
 		{
 			return this.team;
 		}

@@ -13,7 +13,7 @@ namespace PCM_Explorer.Common
 
 		public Cyclist winner;
 
-		public PCMCEStageFile omp(int index)
+		public PCMCEStageFile GetFile(int index)
 		{
 			return this.files[index];
 		}
@@ -21,7 +21,7 @@ namespace PCM_Explorer.Common
 		/// <summary>
 		/// The winner, or null for a stage not yet run.
 		/// </summary>
-		public Cyclist omk()
+		public Cyclist GetWinner()
 		{
 			return this.winner;
 		}

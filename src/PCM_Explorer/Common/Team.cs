@@ -58,10 +58,10 @@ namespace PCM_Explorer.Common
 
 		public Image GetLogo()
 		{
-			return (Image)ImageLoader.grf(this.logo);
+			return (Image)ImageLoader.GetObject(this.logo);
 		}
 
-		public Country onp()
+		public Country GetNation()
 		{
 			return this.nation;
 		}
@@ -165,7 +165,7 @@ namespace PCM_Explorer.Common
 			{
 				return cyclist.GetNextContract().GetTeam();
 			}
-			if (cyclist.GetCurrentContract() != null && cyclist.GetCurrentContract().EndYear() > AppContext.Game.nqc().Year)
+			if (cyclist.GetCurrentContract() != null && cyclist.GetCurrentContract().EndYear() > AppContext.Game.GetDate().Year)
 			{
 				return cyclist.GetTeam();
 			}
@@ -174,7 +174,7 @@ namespace PCM_Explorer.Common
 
 		private static double Average(List<Cyclist> riders)
 		{
-			return riders.Count == 0 ? 0 : riders.Average(x => x.nwc());
+			return riders.Count == 0 ? 0 : riders.Average(x => x.GetRating());
 		}
 	}
 }

@@ -3,7 +3,7 @@ namespace PCM_Explorer.Common
 	/// <summary>
 	/// The leader categories that PlanningPackage.GetRankedLeaders ranks by.
 	/// </summary>
-	public enum az
+	public enum RankType
 	{
 		StageRace,
 		Hill,
