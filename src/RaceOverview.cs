@@ -289,7 +289,7 @@ public sealed class RaceOverview : UserControl
                         cyclist.GetTeamLogo(),
                         cyclist.GetTeamShortName()
                     });
-                // The "eypn" link cell carries the cyclist and "eypx" carries ntz(). Both keys are
+                // The "eypn" link cell carries the cyclist and "eypx" carries GetTeam(). Both keys are
                 // the column names from InitializeComponent.
                 ridersGrid.Rows[ridersGrid.Rows.Count - 1].Cells["eypn"].Tag = cyclist;
                 ridersGrid.Rows[ridersGrid.Rows.Count - 1].Cells["eypx"].Tag = cyclist.GetTeam();

@@ -21,15 +21,15 @@ public sealed class RaceOverviewControl : UserControl
         private Label leaderTitleLabel;
         public PictureBox LeaderPhoto;
         private Label jerseysLabel;
-        public PictureBox LeaderTeamLogo;
+        public PictureBox LeaderNationFlag;
         private RankPanel pointsPanel;
-        public PictureBox PointsTeamLogo;
+        public PictureBox PointsNationFlag;
         private LinkLabel pointsTeamLink;
         private LinkLabel pointsNameLink;
         private Label pointsTitleLabel;
         public PictureBox PointsPhoto;
         private RankPanel mountainPanel;
-        public PictureBox MountainTeamLogo;
+        public PictureBox MountainNationFlag;
         private LinkLabel mountainTeamLink;
         private LinkLabel mountainNameLink;
         private Label mountainTitleLabel;
@@ -51,49 +51,49 @@ public sealed class RaceOverviewControl : UserControl
         public PCM_Explorer.Common.Race CurrentRace;
         private DataGridViewTextBoxColumn pastWinnersYearColumn;
         private DataGridViewLinkColumn pastWinnersRiderColumn;
-        private DataGridViewImageColumn pastWinnersJerseyColumn;
+        private DataGridViewImageColumn pastWinnersNationColumn;
         private RankingGrid stagesGrid;
         private DataGridViewTextBoxColumn stageNumberColumn;
         private DataGridViewImageColumn stageTypeColumn;
         private DataGridViewImageColumn stageExtraColumn;
         private DataGridViewTextBoxColumn stageDistanceColumn;
         private DataGridViewTextBoxColumn stageRouteColumn;
-        private DataGridViewImageColumn stageWinnerFlagColumn;
+        private DataGridViewImageColumn stageWinnerLogoColumn;
         private DataGridViewLinkColumn stageWinnerColumn;
         private DataGridViewTextBoxColumn generalPositionColumn;
-        private DataGridViewImageColumn generalJerseyColumn;
+        private DataGridViewImageColumn generalNationColumn;
         private DataGridViewLinkColumn generalRiderColumn;
-        private DataGridViewImageColumn generalFlagColumn;
+        private DataGridViewImageColumn generalLogoColumn;
         private DataGridViewLinkColumn generalTeamColumn;
         private DataGridViewTextBoxColumn generalTimeColumn;
         private DataGridViewTextBoxColumn teamPositionColumn;
-        private DataGridViewImageColumn teamJerseyColumn;
+        private DataGridViewImageColumn teamNationColumn;
         private DataGridViewLinkColumn teamNameColumn;
-        private DataGridViewImageColumn teamFlagColumn;
+        private DataGridViewImageColumn teamLogoColumn;
         private DataGridViewTextBoxColumn teamTimeColumn;
         private DataGridViewTextBoxColumn youthPositionColumn;
-        private DataGridViewImageColumn youthJerseyColumn;
+        private DataGridViewImageColumn youthNationColumn;
         private DataGridViewLinkColumn youthRiderColumn;
-        private DataGridViewImageColumn youthFlagColumn;
+        private DataGridViewImageColumn youthLogoColumn;
         private DataGridViewLinkColumn youthTeamColumn;
         private DataGridViewTextBoxColumn youthTimeColumn;
         private DataGridViewTextBoxColumn mountainPositionColumn;
-        private DataGridViewImageColumn mountainJerseyColumn;
+        private DataGridViewImageColumn mountainNationColumn;
         private DataGridViewLinkColumn mountainRiderColumn;
-        private DataGridViewImageColumn mountainFlagColumn;
+        private DataGridViewImageColumn mountainLogoColumn;
         private DataGridViewLinkColumn mountainTeamColumn;
         private DataGridViewTextBoxColumn mountainPointsColumn;
         private DataGridViewTextBoxColumn pointsPositionColumn;
-        private DataGridViewImageColumn pointsJerseyColumn;
+        private DataGridViewImageColumn pointsNationColumn;
         private DataGridViewLinkColumn pointsRiderColumn;
-        private DataGridViewImageColumn pointsFlagColumn;
+        private DataGridViewImageColumn pointsLogoColumn;
         private DataGridViewLinkColumn pointsTeamColumn;
         private DataGridViewTextBoxColumn pointsPointsColumn;
         private RaceSummary raceSummary;
         private RankingGrid favouritesGrid;
-        private DataGridViewImageColumn favouritesJerseyColumn;
+        private DataGridViewImageColumn favouritesNationColumn;
         private DataGridViewLinkColumn favouritesRiderColumn;
-        private DataGridViewImageColumn favouritesFlagColumn;
+        private DataGridViewImageColumn favouritesLogoColumn;
         private DataGridViewTextBoxColumn favouritesTeamColumn;
         private DataGridViewTextBoxColumn favouritesPositionColumn;
 
@@ -139,8 +139,8 @@ public sealed class RaceOverviewControl : UserControl
                 this.leaderNameLink.Tag = generalRanking[0].Rider();
                 this.leaderTeamLink.Text = generalRanking[0].Rider().GetTeamName();
                 this.leaderTeamLink.Tag = generalRanking[0].Rider().GetTeam();
-                this.LeaderTeamLogo.Image = generalRanking[0].Rider().GetNation().GetSmallFlag();
-                this.LeaderTeamLogo.Tag = generalRanking[0].Rider().GetNation();
+                this.LeaderNationFlag.Image = generalRanking[0].Rider().GetNation().GetSmallFlag();
+                this.LeaderNationFlag.Tag = generalRanking[0].Rider().GetNation();
             }
             else
             {
@@ -155,8 +155,8 @@ public sealed class RaceOverviewControl : UserControl
                 this.pointsNameLink.Tag = pointsRanking[0].Rider();
                 this.pointsTeamLink.Text = pointsRanking[0].Rider().GetTeamName();
                 this.pointsTeamLink.Tag = pointsRanking[0].Rider().GetTeam();
-                this.PointsTeamLogo.Image = pointsRanking[0].Rider().GetNation().GetSmallFlag();
-                this.PointsTeamLogo.Tag = pointsRanking[0].Rider().GetNation();
+                this.PointsNationFlag.Image = pointsRanking[0].Rider().GetNation().GetSmallFlag();
+                this.PointsNationFlag.Tag = pointsRanking[0].Rider().GetNation();
             }
             else
             {
@@ -169,8 +169,8 @@ public sealed class RaceOverviewControl : UserControl
                 this.mountainNameLink.Tag = mountainRanking[0].Rider();
                 this.mountainTeamLink.Text = mountainRanking[0].Rider().GetTeamName();
                 this.mountainTeamLink.Tag = mountainRanking[0].Rider().GetTeam();
-                this.MountainTeamLogo.Image = mountainRanking[0].Rider().GetNation().GetSmallFlag();
-                this.MountainTeamLogo.Tag = mountainRanking[0].Rider().GetNation();
+                this.MountainNationFlag.Image = mountainRanking[0].Rider().GetNation().GetSmallFlag();
+                this.MountainNationFlag.Tag = mountainRanking[0].Rider().GetNation();
             }
             else
             {
@@ -204,8 +204,7 @@ public sealed class RaceOverviewControl : UserControl
             // -1 means no reference has been taken yet. It is read from the first row only, so
             // every later row's GetTimeString value uses the leader's GetValue value.
             int reference = -1;
-            foreach (PCM_Explorer.Common.Rank entry in (from item in generalRanking
-                                                        select item).Take(7))
+            foreach (PCM_Explorer.Common.Rank entry in generalRanking.Take(7))
             {
                 if (reference == -1)
                 {
@@ -220,7 +219,7 @@ public sealed class RaceOverviewControl : UserControl
                     entry.Rider().GetTeamName(),
                     entry.GetTimeString(reference)
                 });
-                // The rider cell carries the cyclist and the team cell carries ntz(), looked up by
+                // The rider cell carries the cyclist and the team cell carries GetTeam(), looked up by
                 // column name rather than index.
                 this.generalRankingGrid.Rows[this.generalRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934161)].Tag = entry.Rider();
                 this.generalRankingGrid.Rows[this.generalRankingGrid.Rows.Count - 1].Cells[Resources2.fkm(2142934188)].Tag = entry.Rider().GetTeam();
@@ -228,8 +227,7 @@ public sealed class RaceOverviewControl : UserControl
             }
             rank = 1;
             // Points and mountain rows show GetPointsString() as it is, with no reference value.
-            foreach (PCM_Explorer.Common.Rank entry in (from item in pointsRanking
-                                                        select item).Take(3))
+            foreach (PCM_Explorer.Common.Rank entry in pointsRanking.Take(3))
             {
                 this.pointsRankingGrid.Rows.Add(new object[]
                 {
@@ -245,8 +243,7 @@ public sealed class RaceOverviewControl : UserControl
                 rank++;
             }
             rank = 1;
-            foreach (PCM_Explorer.Common.Rank entry in (from item in mountainRanking
-                                                        select item).Take(3))
+            foreach (PCM_Explorer.Common.Rank entry in mountainRanking.Take(3))
             {
                 this.mountainRankingGrid.Rows.Add(new object[]
                 {
@@ -265,8 +262,7 @@ public sealed class RaceOverviewControl : UserControl
             // Reset so the youth values are measured against the youth leader. Without it they
             // would reuse the general leader's reference.
             reference = -1;
-            foreach (PCM_Explorer.Common.Rank entry in (from item in youthRanking
-                                                        select item).Take(3))
+            foreach (PCM_Explorer.Common.Rank entry in youthRanking.Take(3))
             {
                 if (reference == -1)
                 {
@@ -288,8 +284,7 @@ public sealed class RaceOverviewControl : UserControl
             rank = 1;
             // Reset again for the team ranking, for the same reason.
             reference = -1;
-            foreach (PCM_Explorer.Common.Rank entry in (from item in race.GetRanking(Resources2.fkm(2142883648))
-                                                        select item).Take(3))
+            foreach (PCM_Explorer.Common.Rank entry in race.GetRanking(Resources2.fkm(2142883648)).Take(3))
             {
                 if (reference == -1)
                 {
@@ -309,8 +304,7 @@ public sealed class RaceOverviewControl : UserControl
             }
             // Shows up to five entries. A null rider gets fixed text and the AppContext.EmptyImage image,
             // and no Tag, so that cell holds no object.
-            foreach (PCM_Explorer.Common.Palmares palmares in (from item in race.GetPastWinners(false)
-                                                               select item).Take(5))
+            foreach (PCM_Explorer.Common.Palmares palmares in race.GetPastWinners(false).Take(5))
             {
                 if (palmares.Rider() != null)
                 {
@@ -353,7 +347,7 @@ public sealed class RaceOverviewControl : UserControl
                 // Gives the same value on every pass. With no stages the column keeps its hidden
                 // designer default.
                 this.stagesGrid.Columns[Resources2.fkm(2142956981)].Visible = race.HasExtras();
-                // Without a winner, the flag cell gets AppContext.EmptyImage and the winner cell shows
+                // Without a winner, the logo cell gets AppContext.EmptyImage and the winner cell shows
                 // stageFile.GetDate(). That cell has no Tag and gets a different font.
                 if (winner != null)
                 {
@@ -407,8 +401,7 @@ public sealed class RaceOverviewControl : UserControl
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            bool flag = disposing && this.components != null;
-            if (flag)
+            if (disposing && this.components != null)
             {
                 this.components.Dispose();
             }
@@ -443,49 +436,49 @@ public sealed class RaceOverviewControl : UserControl
             this.stageCountLabel = new Label();
             this.teamRankingGrid = new RankingGrid();
             this.teamPositionColumn = new DataGridViewTextBoxColumn();
-            this.teamJerseyColumn = new DataGridViewImageColumn();
+            this.teamNationColumn = new DataGridViewImageColumn();
             this.teamNameColumn = new DataGridViewLinkColumn();
-            this.teamFlagColumn = new DataGridViewImageColumn();
+            this.teamLogoColumn = new DataGridViewImageColumn();
             this.teamTimeColumn = new DataGridViewTextBoxColumn();
             this.youthRankingGrid = new RankingGrid();
             this.youthPositionColumn = new DataGridViewTextBoxColumn();
-            this.youthJerseyColumn = new DataGridViewImageColumn();
+            this.youthNationColumn = new DataGridViewImageColumn();
             this.youthRiderColumn = new DataGridViewLinkColumn();
-            this.youthFlagColumn = new DataGridViewImageColumn();
+            this.youthLogoColumn = new DataGridViewImageColumn();
             this.youthTeamColumn = new DataGridViewLinkColumn();
             this.youthTimeColumn = new DataGridViewTextBoxColumn();
             this.mountainRankingGrid = new RankingGrid();
             this.mountainPositionColumn = new DataGridViewTextBoxColumn();
-            this.mountainJerseyColumn = new DataGridViewImageColumn();
+            this.mountainNationColumn = new DataGridViewImageColumn();
             this.mountainRiderColumn = new DataGridViewLinkColumn();
-            this.mountainFlagColumn = new DataGridViewImageColumn();
+            this.mountainLogoColumn = new DataGridViewImageColumn();
             this.mountainTeamColumn = new DataGridViewLinkColumn();
             this.mountainPointsColumn = new DataGridViewTextBoxColumn();
             this.pointsRankingGrid = new RankingGrid();
             this.pointsPositionColumn = new DataGridViewTextBoxColumn();
-            this.pointsJerseyColumn = new DataGridViewImageColumn();
+            this.pointsNationColumn = new DataGridViewImageColumn();
             this.pointsRiderColumn = new DataGridViewLinkColumn();
-            this.pointsFlagColumn = new DataGridViewImageColumn();
+            this.pointsLogoColumn = new DataGridViewImageColumn();
             this.pointsTeamColumn = new DataGridViewLinkColumn();
             this.pointsPointsColumn = new DataGridViewTextBoxColumn();
             this.pastWinnersGrid = new RankingGrid();
             this.pastWinnersYearColumn = new DataGridViewTextBoxColumn();
             this.pastWinnersRiderColumn = new DataGridViewLinkColumn();
-            this.pastWinnersJerseyColumn = new DataGridViewImageColumn();
+            this.pastWinnersNationColumn = new DataGridViewImageColumn();
             this.mountainPanel = new RankPanel();
-            this.MountainTeamLogo = new PictureBox();
+            this.MountainNationFlag = new PictureBox();
             this.mountainTeamLink = new LinkLabel();
             this.mountainNameLink = new LinkLabel();
             this.mountainTitleLabel = new Label();
             this.MountainPhoto = new PictureBox();
             this.pointsPanel = new RankPanel();
-            this.PointsTeamLogo = new PictureBox();
+            this.PointsNationFlag = new PictureBox();
             this.pointsTeamLink = new LinkLabel();
             this.pointsNameLink = new LinkLabel();
             this.pointsTitleLabel = new Label();
             this.PointsPhoto = new PictureBox();
             this.leaderPanel = new RankPanel();
-            this.LeaderTeamLogo = new PictureBox();
+            this.LeaderNationFlag = new PictureBox();
             this.leaderTeamLink = new LinkLabel();
             this.leaderNameLink = new LinkLabel();
             this.leaderTitleLabel = new Label();
@@ -495,9 +488,9 @@ public sealed class RaceOverviewControl : UserControl
             this.sidePanel = new SidePanel();
             this.generalRankingGrid = new RankingGrid();
             this.generalPositionColumn = new DataGridViewTextBoxColumn();
-            this.generalJerseyColumn = new DataGridViewImageColumn();
+            this.generalNationColumn = new DataGridViewImageColumn();
             this.generalRiderColumn = new DataGridViewLinkColumn();
-            this.generalFlagColumn = new DataGridViewImageColumn();
+            this.generalLogoColumn = new DataGridViewImageColumn();
             this.generalTeamColumn = new DataGridViewLinkColumn();
             this.generalTimeColumn = new DataGridViewTextBoxColumn();
             this.stagesGrid = new RankingGrid();
@@ -506,13 +499,13 @@ public sealed class RaceOverviewControl : UserControl
             this.stageExtraColumn = new DataGridViewImageColumn();
             this.stageDistanceColumn = new DataGridViewTextBoxColumn();
             this.stageRouteColumn = new DataGridViewTextBoxColumn();
-            this.stageWinnerFlagColumn = new DataGridViewImageColumn();
+            this.stageWinnerLogoColumn = new DataGridViewImageColumn();
             this.stageWinnerColumn = new DataGridViewLinkColumn();
             this.raceSummary = new RaceSummary();
             this.favouritesGrid = new RankingGrid();
-            this.favouritesJerseyColumn = new DataGridViewImageColumn();
+            this.favouritesNationColumn = new DataGridViewImageColumn();
             this.favouritesRiderColumn = new DataGridViewLinkColumn();
-            this.favouritesFlagColumn = new DataGridViewImageColumn();
+            this.favouritesLogoColumn = new DataGridViewImageColumn();
             this.favouritesTeamColumn = new DataGridViewTextBoxColumn();
             this.favouritesPositionColumn = new DataGridViewTextBoxColumn();
 
@@ -524,13 +517,13 @@ public sealed class RaceOverviewControl : UserControl
             ((ISupportInitialize)this.pointsRankingGrid).BeginInit();
             ((ISupportInitialize)this.pastWinnersGrid).BeginInit();
             this.mountainPanel.SuspendLayout();
-            ((ISupportInitialize)this.MountainTeamLogo).BeginInit();
+            ((ISupportInitialize)this.MountainNationFlag).BeginInit();
             ((ISupportInitialize)this.MountainPhoto).BeginInit();
             this.pointsPanel.SuspendLayout();
-            ((ISupportInitialize)this.PointsTeamLogo).BeginInit();
+            ((ISupportInitialize)this.PointsNationFlag).BeginInit();
             ((ISupportInitialize)this.PointsPhoto).BeginInit();
             this.leaderPanel.SuspendLayout();
-            ((ISupportInitialize)this.LeaderTeamLogo).BeginInit();
+            ((ISupportInitialize)this.LeaderNationFlag).BeginInit();
             ((ISupportInitialize)this.LeaderPhoto).BeginInit();
             ((ISupportInitialize)this.generalRankingGrid).BeginInit();
             ((ISupportInitialize)this.stagesGrid).BeginInit();
@@ -631,9 +624,9 @@ public sealed class RaceOverviewControl : UserControl
             this.teamRankingGrid.Columns.AddRange(new DataGridViewColumn[]
             {
                 this.teamPositionColumn,
-                this.teamJerseyColumn,
+                this.teamNationColumn,
                 this.teamNameColumn,
-                this.teamFlagColumn,
+                this.teamLogoColumn,
                 this.teamTimeColumn
             });
             this.teamRankingGrid.SetAccentColor(Color.White);
@@ -661,10 +654,10 @@ public sealed class RaceOverviewControl : UserControl
             this.teamPositionColumn.Name = Resources2.fkm(2142933577);
             this.teamPositionColumn.ReadOnly = true;
             this.teamPositionColumn.Width = 30;
-            this.teamJerseyColumn.HeaderText = Resources2.fkm(2142933592);
-            this.teamJerseyColumn.Name = Resources2.fkm(2142933592);
-            this.teamJerseyColumn.ReadOnly = true;
-            this.teamJerseyColumn.Width = 40;
+            this.teamNationColumn.HeaderText = Resources2.fkm(2142933592);
+            this.teamNationColumn.Name = Resources2.fkm(2142933592);
+            this.teamNationColumn.ReadOnly = true;
+            this.teamNationColumn.Width = 40;
             this.teamNameColumn.ActiveLinkColor = Color.Black;
             this.teamNameColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             this.teamNameColumn.HeaderText = Resources2.fkm(2142933821);
@@ -675,12 +668,12 @@ public sealed class RaceOverviewControl : UserControl
             this.teamNameColumn.Resizable = DataGridViewTriState.True;
             this.teamNameColumn.SortMode = DataGridViewColumnSortMode.Automatic;
             this.teamNameColumn.VisitedLinkColor = Color.Black;
-            this.teamFlagColumn.HeaderText = Resources2.fkm(2142933623);
-            this.teamFlagColumn.Name = Resources2.fkm(2142933623);
-            this.teamFlagColumn.ReadOnly = true;
-            this.teamFlagColumn.Resizable = DataGridViewTriState.True;
-            this.teamFlagColumn.SortMode = DataGridViewColumnSortMode.Automatic;
-            this.teamFlagColumn.Width = 40;
+            this.teamLogoColumn.HeaderText = Resources2.fkm(2142933623);
+            this.teamLogoColumn.Name = Resources2.fkm(2142933623);
+            this.teamLogoColumn.ReadOnly = true;
+            this.teamLogoColumn.Resizable = DataGridViewTriState.True;
+            this.teamLogoColumn.SortMode = DataGridViewColumnSortMode.Automatic;
+            this.teamLogoColumn.Width = 40;
             this.teamTimeColumn.HeaderText = Resources2.fkm(2142933632);
             this.teamTimeColumn.Name = Resources2.fkm(2142955773);
             this.teamTimeColumn.ReadOnly = true;
@@ -698,9 +691,9 @@ public sealed class RaceOverviewControl : UserControl
             this.youthRankingGrid.Columns.AddRange(new DataGridViewColumn[]
             {
                 this.youthPositionColumn,
-                this.youthJerseyColumn,
+                this.youthNationColumn,
                 this.youthRiderColumn,
-                this.youthFlagColumn,
+                this.youthLogoColumn,
                 this.youthTeamColumn,
                 this.youthTimeColumn
             });
@@ -729,10 +722,10 @@ public sealed class RaceOverviewControl : UserControl
             this.youthPositionColumn.Name = Resources2.fkm(2142933666);
             this.youthPositionColumn.ReadOnly = true;
             this.youthPositionColumn.Width = 30;
-            this.youthJerseyColumn.HeaderText = Resources2.fkm(2142933692);
-            this.youthJerseyColumn.Name = Resources2.fkm(2142933692);
-            this.youthJerseyColumn.ReadOnly = true;
-            this.youthJerseyColumn.Width = 40;
+            this.youthNationColumn.HeaderText = Resources2.fkm(2142933692);
+            this.youthNationColumn.Name = Resources2.fkm(2142933692);
+            this.youthNationColumn.ReadOnly = true;
+            this.youthNationColumn.Width = 40;
             this.youthRiderColumn.ActiveLinkColor = Color.Black;
             this.youthRiderColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             this.youthRiderColumn.HeaderText = Resources2.fkm(2142933783);
@@ -743,12 +736,12 @@ public sealed class RaceOverviewControl : UserControl
             this.youthRiderColumn.Resizable = DataGridViewTriState.True;
             this.youthRiderColumn.SortMode = DataGridViewColumnSortMode.Automatic;
             this.youthRiderColumn.VisitedLinkColor = Color.Black;
-            this.youthFlagColumn.HeaderText = Resources2.fkm(2142933706);
-            this.youthFlagColumn.Name = Resources2.fkm(2142933706);
-            this.youthFlagColumn.ReadOnly = true;
-            this.youthFlagColumn.Resizable = DataGridViewTriState.True;
-            this.youthFlagColumn.SortMode = DataGridViewColumnSortMode.Automatic;
-            this.youthFlagColumn.Width = 40;
+            this.youthLogoColumn.HeaderText = Resources2.fkm(2142933706);
+            this.youthLogoColumn.Name = Resources2.fkm(2142933706);
+            this.youthLogoColumn.ReadOnly = true;
+            this.youthLogoColumn.Resizable = DataGridViewTriState.True;
+            this.youthLogoColumn.SortMode = DataGridViewColumnSortMode.Automatic;
+            this.youthLogoColumn.Width = 40;
             this.youthTeamColumn.ActiveLinkColor = Color.Black;
             this.youthTeamColumn.HeaderText = Resources2.fkm(2142933792);
             this.youthTeamColumn.LinkBehavior = LinkBehavior.HoverUnderline;
@@ -774,9 +767,9 @@ public sealed class RaceOverviewControl : UserControl
             this.mountainRankingGrid.Columns.AddRange(new DataGridViewColumn[]
             {
                 this.mountainPositionColumn,
-                this.mountainJerseyColumn,
+                this.mountainNationColumn,
                 this.mountainRiderColumn,
-                this.mountainFlagColumn,
+                this.mountainLogoColumn,
                 this.mountainTeamColumn,
                 this.mountainPointsColumn
             });
@@ -805,10 +798,10 @@ public sealed class RaceOverviewControl : UserControl
             this.mountainPositionColumn.Name = Resources2.fkm(2142933260);
             this.mountainPositionColumn.ReadOnly = true;
             this.mountainPositionColumn.Width = 30;
-            this.mountainJerseyColumn.HeaderText = Resources2.fkm(2142933275);
-            this.mountainJerseyColumn.Name = Resources2.fkm(2142933275);
-            this.mountainJerseyColumn.ReadOnly = true;
-            this.mountainJerseyColumn.Width = 40;
+            this.mountainNationColumn.HeaderText = Resources2.fkm(2142933275);
+            this.mountainNationColumn.Name = Resources2.fkm(2142933275);
+            this.mountainNationColumn.ReadOnly = true;
+            this.mountainNationColumn.Width = 40;
             this.mountainRiderColumn.ActiveLinkColor = Color.Black;
             this.mountainRiderColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             this.mountainRiderColumn.HeaderText = Resources2.fkm(2142934243);
@@ -819,12 +812,12 @@ public sealed class RaceOverviewControl : UserControl
             this.mountainRiderColumn.Resizable = DataGridViewTriState.True;
             this.mountainRiderColumn.SortMode = DataGridViewColumnSortMode.Automatic;
             this.mountainRiderColumn.VisitedLinkColor = Color.Black;
-            this.mountainFlagColumn.HeaderText = Resources2.fkm(2142933298);
-            this.mountainFlagColumn.Name = Resources2.fkm(2142933298);
-            this.mountainFlagColumn.ReadOnly = true;
-            this.mountainFlagColumn.Resizable = DataGridViewTriState.True;
-            this.mountainFlagColumn.SortMode = DataGridViewColumnSortMode.Automatic;
-            this.mountainFlagColumn.Width = 40;
+            this.mountainLogoColumn.HeaderText = Resources2.fkm(2142933298);
+            this.mountainLogoColumn.Name = Resources2.fkm(2142933298);
+            this.mountainLogoColumn.ReadOnly = true;
+            this.mountainLogoColumn.Resizable = DataGridViewTriState.True;
+            this.mountainLogoColumn.SortMode = DataGridViewColumnSortMode.Automatic;
+            this.mountainLogoColumn.Width = 40;
             this.mountainTeamColumn.ActiveLinkColor = Color.Black;
             this.mountainTeamColumn.HeaderText = Resources2.fkm(2142934265);
             this.mountainTeamColumn.LinkBehavior = LinkBehavior.HoverUnderline;
@@ -850,9 +843,9 @@ public sealed class RaceOverviewControl : UserControl
             this.pointsRankingGrid.Columns.AddRange(new DataGridViewColumn[]
             {
                 this.pointsPositionColumn,
-                this.pointsJerseyColumn,
+                this.pointsNationColumn,
                 this.pointsRiderColumn,
-                this.pointsFlagColumn,
+                this.pointsLogoColumn,
                 this.pointsTeamColumn,
                 this.pointsPointsColumn
             });
@@ -881,10 +874,10 @@ public sealed class RaceOverviewControl : UserControl
             this.pointsPositionColumn.Name = Resources2.fkm(2142933362);
             this.pointsPositionColumn.ReadOnly = true;
             this.pointsPositionColumn.Width = 30;
-            this.pointsJerseyColumn.HeaderText = Resources2.fkm(2142933391);
-            this.pointsJerseyColumn.Name = Resources2.fkm(2142933391);
-            this.pointsJerseyColumn.ReadOnly = true;
-            this.pointsJerseyColumn.Width = 40;
+            this.pointsNationColumn.HeaderText = Resources2.fkm(2142933391);
+            this.pointsNationColumn.Name = Resources2.fkm(2142933391);
+            this.pointsNationColumn.ReadOnly = true;
+            this.pointsNationColumn.Width = 40;
             this.pointsRiderColumn.ActiveLinkColor = Color.Black;
             this.pointsRiderColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             this.pointsRiderColumn.HeaderText = Resources2.fkm(2142934203);
@@ -895,12 +888,12 @@ public sealed class RaceOverviewControl : UserControl
             this.pointsRiderColumn.Resizable = DataGridViewTriState.True;
             this.pointsRiderColumn.SortMode = DataGridViewColumnSortMode.Automatic;
             this.pointsRiderColumn.VisitedLinkColor = Color.Black;
-            this.pointsFlagColumn.HeaderText = Resources2.fkm(2142933412);
-            this.pointsFlagColumn.Name = Resources2.fkm(2142933412);
-            this.pointsFlagColumn.ReadOnly = true;
-            this.pointsFlagColumn.Resizable = DataGridViewTriState.True;
-            this.pointsFlagColumn.SortMode = DataGridViewColumnSortMode.Automatic;
-            this.pointsFlagColumn.Width = 40;
+            this.pointsLogoColumn.HeaderText = Resources2.fkm(2142933412);
+            this.pointsLogoColumn.Name = Resources2.fkm(2142933412);
+            this.pointsLogoColumn.ReadOnly = true;
+            this.pointsLogoColumn.Resizable = DataGridViewTriState.True;
+            this.pointsLogoColumn.SortMode = DataGridViewColumnSortMode.Automatic;
+            this.pointsLogoColumn.Width = 40;
             this.pointsTeamColumn.ActiveLinkColor = Color.Black;
             this.pointsTeamColumn.HeaderText = Resources2.fkm(2142934231);
             this.pointsTeamColumn.LinkBehavior = LinkBehavior.HoverUnderline;
@@ -927,7 +920,7 @@ public sealed class RaceOverviewControl : UserControl
             {
                 this.pastWinnersYearColumn,
                 this.pastWinnersRiderColumn,
-                this.pastWinnersJerseyColumn
+                this.pastWinnersNationColumn
             });
             this.pastWinnersGrid.SetAccentColor(Color.White);
             this.pastWinnersGrid.SetCaption(Resources2.fkm(2143003078));
@@ -964,14 +957,14 @@ public sealed class RaceOverviewControl : UserControl
             this.pastWinnersRiderColumn.Resizable = DataGridViewTriState.True;
             this.pastWinnersRiderColumn.SortMode = DataGridViewColumnSortMode.Automatic;
             this.pastWinnersRiderColumn.VisitedLinkColor = Color.Black;
-            this.pastWinnersJerseyColumn.HeaderText = Resources2.fkm(2142933490);
-            this.pastWinnersJerseyColumn.Name = Resources2.fkm(2142933490);
-            this.pastWinnersJerseyColumn.ReadOnly = true;
-            this.pastWinnersJerseyColumn.Resizable = DataGridViewTriState.True;
-            this.pastWinnersJerseyColumn.SortMode = DataGridViewColumnSortMode.Automatic;
-            this.pastWinnersJerseyColumn.Width = 40;
+            this.pastWinnersNationColumn.HeaderText = Resources2.fkm(2142933490);
+            this.pastWinnersNationColumn.Name = Resources2.fkm(2142933490);
+            this.pastWinnersNationColumn.ReadOnly = true;
+            this.pastWinnersNationColumn.Resizable = DataGridViewTriState.True;
+            this.pastWinnersNationColumn.SortMode = DataGridViewColumnSortMode.Automatic;
+            this.pastWinnersNationColumn.Width = 40;
             this.mountainPanel.BackColor = Color.FromArgb(181, 208, 215);
-            this.mountainPanel.Controls.Add(this.MountainTeamLogo);
+            this.mountainPanel.Controls.Add(this.MountainNationFlag);
             this.mountainPanel.Controls.Add(this.mountainTeamLink);
             this.mountainPanel.Controls.Add(this.mountainNameLink);
             this.mountainPanel.Controls.Add(this.mountainTitleLabel);
@@ -981,16 +974,16 @@ public sealed class RaceOverviewControl : UserControl
             this.mountainPanel.Name = Resources2.fkm(2142933002);
             this.mountainPanel.Size = new Size(252, 130);
             this.mountainPanel.TabIndex = 132;
-            this.MountainTeamLogo.BackColor = Color.Transparent;
-            this.MountainTeamLogo.Cursor = Cursors.Hand;
-            this.MountainTeamLogo.Image = (Image)resources.GetObject(Resources2.fkm(2142933030));
-            this.MountainTeamLogo.Location = new Point(219, 27);
-            this.MountainTeamLogo.Margin = new Padding(3, 7, 3, 3);
-            this.MountainTeamLogo.Name = Resources2.fkm(2142933059);
-            this.MountainTeamLogo.Size = new Size(24, 24);
-            this.MountainTeamLogo.SizeMode = PictureBoxSizeMode.Zoom;
-            this.MountainTeamLogo.TabIndex = 61;
-            this.MountainTeamLogo.TabStop = false;
+            this.MountainNationFlag.BackColor = Color.Transparent;
+            this.MountainNationFlag.Cursor = Cursors.Hand;
+            this.MountainNationFlag.Image = (Image)resources.GetObject(Resources2.fkm(2142933030));
+            this.MountainNationFlag.Location = new Point(219, 27);
+            this.MountainNationFlag.Margin = new Padding(3, 7, 3, 3);
+            this.MountainNationFlag.Name = Resources2.fkm(2142933059);
+            this.MountainNationFlag.Size = new Size(24, 24);
+            this.MountainNationFlag.SizeMode = PictureBoxSizeMode.Zoom;
+            this.MountainNationFlag.TabIndex = 61;
+            this.MountainNationFlag.TabStop = false;
             this.mountainTeamLink.ActiveLinkColor = Color.Black;
             this.mountainTeamLink.BackColor = Color.Transparent;
             this.mountainTeamLink.Cursor = Cursors.Default;
@@ -1048,7 +1041,7 @@ public sealed class RaceOverviewControl : UserControl
             this.MountainPhoto.TabIndex = 53;
             this.MountainPhoto.TabStop = false;
             this.pointsPanel.BackColor = Color.FromArgb(181, 208, 215);
-            this.pointsPanel.Controls.Add(this.PointsTeamLogo);
+            this.pointsPanel.Controls.Add(this.PointsNationFlag);
             this.pointsPanel.Controls.Add(this.pointsTeamLink);
             this.pointsPanel.Controls.Add(this.pointsNameLink);
             this.pointsPanel.Controls.Add(this.pointsTitleLabel);
@@ -1058,16 +1051,16 @@ public sealed class RaceOverviewControl : UserControl
             this.pointsPanel.Name = Resources2.fkm(2142933233);
             this.pointsPanel.Size = new Size(252, 130);
             this.pointsPanel.TabIndex = 131;
-            this.PointsTeamLogo.BackColor = Color.Transparent;
-            this.PointsTeamLogo.Cursor = Cursors.Hand;
-            this.PointsTeamLogo.Image = (Image)resources.GetObject(Resources2.fkm(2142936835));
-            this.PointsTeamLogo.Location = new Point(219, 27);
-            this.PointsTeamLogo.Margin = new Padding(3, 7, 3, 3);
-            this.PointsTeamLogo.Name = Resources2.fkm(2142936876);
-            this.PointsTeamLogo.Size = new Size(24, 24);
-            this.PointsTeamLogo.SizeMode = PictureBoxSizeMode.Zoom;
-            this.PointsTeamLogo.TabIndex = 61;
-            this.PointsTeamLogo.TabStop = false;
+            this.PointsNationFlag.BackColor = Color.Transparent;
+            this.PointsNationFlag.Cursor = Cursors.Hand;
+            this.PointsNationFlag.Image = (Image)resources.GetObject(Resources2.fkm(2142936835));
+            this.PointsNationFlag.Location = new Point(219, 27);
+            this.PointsNationFlag.Margin = new Padding(3, 7, 3, 3);
+            this.PointsNationFlag.Name = Resources2.fkm(2142936876);
+            this.PointsNationFlag.Size = new Size(24, 24);
+            this.PointsNationFlag.SizeMode = PictureBoxSizeMode.Zoom;
+            this.PointsNationFlag.TabIndex = 61;
+            this.PointsNationFlag.TabStop = false;
             this.pointsTeamLink.ActiveLinkColor = Color.Black;
             this.pointsTeamLink.BackColor = Color.Transparent;
             this.pointsTeamLink.Cursor = Cursors.Default;
@@ -1125,7 +1118,7 @@ public sealed class RaceOverviewControl : UserControl
             this.PointsPhoto.TabIndex = 53;
             this.PointsPhoto.TabStop = false;
             this.leaderPanel.BackColor = Color.FromArgb(181, 208, 215);
-            this.leaderPanel.Controls.Add(this.LeaderTeamLogo);
+            this.leaderPanel.Controls.Add(this.LeaderNationFlag);
             this.leaderPanel.Controls.Add(this.leaderTeamLink);
             this.leaderPanel.Controls.Add(this.leaderNameLink);
             this.leaderPanel.Controls.Add(this.leaderTitleLabel);
@@ -1135,16 +1128,16 @@ public sealed class RaceOverviewControl : UserControl
             this.leaderPanel.Name = Resources2.fkm(2143016134);
             this.leaderPanel.Size = new Size(252, 130);
             this.leaderPanel.TabIndex = 130;
-            this.LeaderTeamLogo.BackColor = Color.Transparent;
-            this.LeaderTeamLogo.Cursor = Cursors.Hand;
-            this.LeaderTeamLogo.Image = (Image)resources.GetObject(Resources2.fkm(2142937006));
-            this.LeaderTeamLogo.Location = new Point(219, 27);
-            this.LeaderTeamLogo.Margin = new Padding(3, 7, 3, 3);
-            this.LeaderTeamLogo.Name = Resources2.fkm(2142937035);
-            this.LeaderTeamLogo.Size = new Size(24, 24);
-            this.LeaderTeamLogo.SizeMode = PictureBoxSizeMode.Zoom;
-            this.LeaderTeamLogo.TabIndex = 61;
-            this.LeaderTeamLogo.TabStop = false;
+            this.LeaderNationFlag.BackColor = Color.Transparent;
+            this.LeaderNationFlag.Cursor = Cursors.Hand;
+            this.LeaderNationFlag.Image = (Image)resources.GetObject(Resources2.fkm(2142937006));
+            this.LeaderNationFlag.Location = new Point(219, 27);
+            this.LeaderNationFlag.Margin = new Padding(3, 7, 3, 3);
+            this.LeaderNationFlag.Name = Resources2.fkm(2142937035);
+            this.LeaderNationFlag.Size = new Size(24, 24);
+            this.LeaderNationFlag.SizeMode = PictureBoxSizeMode.Zoom;
+            this.LeaderNationFlag.TabIndex = 61;
+            this.LeaderNationFlag.TabStop = false;
             this.leaderTeamLink.ActiveLinkColor = Color.Black;
             this.leaderTeamLink.BackColor = Color.Transparent;
             this.leaderTeamLink.Cursor = Cursors.Default;
@@ -1232,9 +1225,9 @@ public sealed class RaceOverviewControl : UserControl
             this.generalRankingGrid.Columns.AddRange(new DataGridViewColumn[]
             {
                 this.generalPositionColumn,
-                this.generalJerseyColumn,
+                this.generalNationColumn,
                 this.generalRiderColumn,
-                this.generalFlagColumn,
+                this.generalLogoColumn,
                 this.generalTeamColumn,
                 this.generalTimeColumn
             });
@@ -1263,10 +1256,10 @@ public sealed class RaceOverviewControl : UserControl
             this.generalPositionColumn.Name = Resources2.fkm(2142936675);
             this.generalPositionColumn.ReadOnly = true;
             this.generalPositionColumn.Width = 30;
-            this.generalJerseyColumn.HeaderText = Resources2.fkm(2142936703);
-            this.generalJerseyColumn.Name = Resources2.fkm(2142936703);
-            this.generalJerseyColumn.ReadOnly = true;
-            this.generalJerseyColumn.Width = 40;
+            this.generalNationColumn.HeaderText = Resources2.fkm(2142936703);
+            this.generalNationColumn.Name = Resources2.fkm(2142936703);
+            this.generalNationColumn.ReadOnly = true;
+            this.generalNationColumn.Width = 40;
             this.generalRiderColumn.ActiveLinkColor = Color.Black;
             this.generalRiderColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             this.generalRiderColumn.HeaderText = Resources2.fkm(2142934161);
@@ -1277,12 +1270,12 @@ public sealed class RaceOverviewControl : UserControl
             this.generalRiderColumn.Resizable = DataGridViewTriState.True;
             this.generalRiderColumn.SortMode = DataGridViewColumnSortMode.Automatic;
             this.generalRiderColumn.VisitedLinkColor = Color.Black;
-            this.generalFlagColumn.HeaderText = Resources2.fkm(2142936727);
-            this.generalFlagColumn.Name = Resources2.fkm(2142936727);
-            this.generalFlagColumn.ReadOnly = true;
-            this.generalFlagColumn.Resizable = DataGridViewTriState.True;
-            this.generalFlagColumn.SortMode = DataGridViewColumnSortMode.Automatic;
-            this.generalFlagColumn.Width = 40;
+            this.generalLogoColumn.HeaderText = Resources2.fkm(2142936727);
+            this.generalLogoColumn.Name = Resources2.fkm(2142936727);
+            this.generalLogoColumn.ReadOnly = true;
+            this.generalLogoColumn.Resizable = DataGridViewTriState.True;
+            this.generalLogoColumn.SortMode = DataGridViewColumnSortMode.Automatic;
+            this.generalLogoColumn.Width = 40;
             this.generalTeamColumn.ActiveLinkColor = Color.Black;
             this.generalTeamColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             this.generalTeamColumn.HeaderText = Resources2.fkm(2142934188);
@@ -1312,7 +1305,7 @@ public sealed class RaceOverviewControl : UserControl
                 this.stageExtraColumn,
                 this.stageDistanceColumn,
                 this.stageRouteColumn,
-                this.stageWinnerFlagColumn,
+                this.stageWinnerLogoColumn,
                 this.stageWinnerColumn
             });
             this.stagesGrid.SetAccentColor(Color.White);
@@ -1361,10 +1354,10 @@ public sealed class RaceOverviewControl : UserControl
             this.stageRouteColumn.HeaderText = Resources2.fkm(2142956947);
             this.stageRouteColumn.Name = Resources2.fkm(2142956947);
             this.stageRouteColumn.ReadOnly = true;
-            this.stageWinnerFlagColumn.HeaderText = Resources2.fkm(2142936819);
-            this.stageWinnerFlagColumn.Name = Resources2.fkm(2142936819);
-            this.stageWinnerFlagColumn.ReadOnly = true;
-            this.stageWinnerFlagColumn.Width = 36;
+            this.stageWinnerLogoColumn.HeaderText = Resources2.fkm(2142936819);
+            this.stageWinnerLogoColumn.Name = Resources2.fkm(2142936819);
+            this.stageWinnerLogoColumn.ReadOnly = true;
+            this.stageWinnerLogoColumn.Width = 36;
             this.stageWinnerColumn.ActiveLinkColor = Color.Black;
             dataGridViewCellStyle8.Font = new Font(Resources2.fkm(2142936341), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.stageWinnerColumn.DefaultCellStyle = dataGridViewCellStyle8;
@@ -1395,9 +1388,9 @@ public sealed class RaceOverviewControl : UserControl
             this.favouritesGrid.ColumnHeadersVisible = false;
             this.favouritesGrid.Columns.AddRange(new DataGridViewColumn[]
             {
-                this.favouritesJerseyColumn,
+                this.favouritesNationColumn,
                 this.favouritesRiderColumn,
-                this.favouritesFlagColumn,
+                this.favouritesLogoColumn,
                 this.favouritesTeamColumn,
                 this.favouritesPositionColumn
             });
@@ -1420,10 +1413,10 @@ public sealed class RaceOverviewControl : UserControl
             this.favouritesGrid.ScrollBars = ScrollBars.None;
             this.favouritesGrid.Size = new Size(356, 232);
             this.favouritesGrid.TabIndex = 185;
-            this.favouritesJerseyColumn.HeaderText = Resources2.fkm(2142985917);
-            this.favouritesJerseyColumn.Name = Resources2.fkm(2142985917);
-            this.favouritesJerseyColumn.ReadOnly = true;
-            this.favouritesJerseyColumn.Width = 40;
+            this.favouritesNationColumn.HeaderText = Resources2.fkm(2142985917);
+            this.favouritesNationColumn.Name = Resources2.fkm(2142985917);
+            this.favouritesNationColumn.ReadOnly = true;
+            this.favouritesNationColumn.Width = 40;
             this.favouritesRiderColumn.ActiveLinkColor = Color.Black;
             this.favouritesRiderColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             this.favouritesRiderColumn.HeaderText = Resources2.fkm(2142934150);
@@ -1434,12 +1427,12 @@ public sealed class RaceOverviewControl : UserControl
             this.favouritesRiderColumn.Resizable = DataGridViewTriState.True;
             this.favouritesRiderColumn.SortMode = DataGridViewColumnSortMode.Automatic;
             this.favouritesRiderColumn.VisitedLinkColor = Color.Black;
-            this.favouritesFlagColumn.HeaderText = Resources2.fkm(2142985891);
-            this.favouritesFlagColumn.Name = Resources2.fkm(2142985891);
-            this.favouritesFlagColumn.ReadOnly = true;
-            this.favouritesFlagColumn.Resizable = DataGridViewTriState.True;
-            this.favouritesFlagColumn.SortMode = DataGridViewColumnSortMode.Automatic;
-            this.favouritesFlagColumn.Width = 40;
+            this.favouritesLogoColumn.HeaderText = Resources2.fkm(2142985891);
+            this.favouritesLogoColumn.Name = Resources2.fkm(2142985891);
+            this.favouritesLogoColumn.ReadOnly = true;
+            this.favouritesLogoColumn.Resizable = DataGridViewTriState.True;
+            this.favouritesLogoColumn.SortMode = DataGridViewColumnSortMode.Automatic;
+            this.favouritesLogoColumn.Width = 40;
             this.favouritesTeamColumn.HeaderText = Resources2.fkm(2142936375);
             this.favouritesTeamColumn.Name = Resources2.fkm(2142936375);
             this.favouritesTeamColumn.ReadOnly = true;
@@ -1510,13 +1503,13 @@ public sealed class RaceOverviewControl : UserControl
             ((ISupportInitialize)this.pointsRankingGrid).EndInit();
             ((ISupportInitialize)this.pastWinnersGrid).EndInit();
             this.mountainPanel.ResumeLayout(false);
-            ((ISupportInitialize)this.MountainTeamLogo).EndInit();
+            ((ISupportInitialize)this.MountainNationFlag).EndInit();
             ((ISupportInitialize)this.MountainPhoto).EndInit();
             this.pointsPanel.ResumeLayout(false);
-            ((ISupportInitialize)this.PointsTeamLogo).EndInit();
+            ((ISupportInitialize)this.PointsNationFlag).EndInit();
             ((ISupportInitialize)this.PointsPhoto).EndInit();
             this.leaderPanel.ResumeLayout(false);
-            ((ISupportInitialize)this.LeaderTeamLogo).EndInit();
+            ((ISupportInitialize)this.LeaderNationFlag).EndInit();
             ((ISupportInitialize)this.LeaderPhoto).EndInit();
             ((ISupportInitialize)this.generalRankingGrid).EndInit();
             ((ISupportInitialize)this.stagesGrid).EndInit();
