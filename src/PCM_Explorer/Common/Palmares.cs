@@ -295,19 +295,19 @@ namespace PCM_Explorer.Common
 				}
 				else if (this.RaceRef().oih() && this.Category() == 1 && this.Position() < 10)
 				{
-					this.Points((double)this.Position() * 2.5);
+					this.Points(this.Position() * 2.5);
 				}
 				else if (this.RaceRef().ogj() && this.Category() == 1 && this.Position() <= 10)
 				{
-					this.Points((double)this.Position() * 2.5);
+					this.Points(this.Position() * 2.5);
 				}
 				else if (this.RaceRef().GetStageCount() != 1)
 				{
-					this.Points((double)(this.Position() * 4));
+					this.Points(this.Position() * 4);
 				}
 				else
 				{
-					this.Points((double)(this.Position() * 3));
+					this.Points(this.Position() * 3);
 				}
 			}
 			else
@@ -549,10 +549,10 @@ namespace PCM_Explorer.Common
 			{
 				return number.ToString();
 			}
-			int num = number % 100;
+			int lastTwoDigits = number % 100;
 			// 11 to 13 are checked before the last digit, so 12 and 112 take the default suffix
 			// rather than the one for 2.
-			if (num >= 11 && num <= 13)
+			if (lastTwoDigits >= 11 && lastTwoDigits <= 13)
 			{
 				return string.Concat(number.ToString(), Resources2.fkm(2142880410));
 			}

@@ -77,14 +77,14 @@ namespace PCM_Explorer.Common
 			return (
 				from x in this.planned
 				where x.isObjective
-				select x.Race).ToList<Race>();
+				select x.Race).ToList();
 		}
 
 		public List<Race> GetPlannedRaces()
 		{
 			return (
 				from x in this.planned
-				select x.Race).ToList<Race>();
+				select x.Race).ToList();
 		}
 
 		/// <summary>
@@ -116,7 +116,7 @@ namespace PCM_Explorer.Common
 			return (
 				from x in this.proposal_planned
 				where x.isObjective
-				select x.Race).ToList<Race>();
+				select x.Race).ToList();
 		}
 
 		public void RemoveProposal(Race race)

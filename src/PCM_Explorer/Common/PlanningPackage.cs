@@ -72,47 +72,37 @@ namespace PCM_Explorer.Common
 			if (rankType == RankType.StageRace)
 			{
 				list = (
-					from x in (
-						from x in this.lstLeaders
-						where x.rankStagerace != -1
-						select x).OrderBy<PlanningCyclist, int>((PlanningCyclist x) => x.rankStagerace)
-				select x).ToList<PlanningCyclist>();
+					from x in this.lstLeaders
+					where x.rankStagerace != -1
+					select x).OrderBy(x => x.rankStagerace).ToList();
 			}
 			else if (rankType == RankType.Hill)
 			{
 				list = (
-					from x in (
-						from x in this.lstLeaders
-						where x.rankHill != -1
-						select x).OrderBy<PlanningCyclist, int>((PlanningCyclist x) => x.rankHill)
-				select x).ToList<PlanningCyclist>();
+					from x in this.lstLeaders
+					where x.rankHill != -1
+					select x).OrderBy(x => x.rankHill).ToList();
 			}
 			else if (rankType == RankType.Cobble)
 			{
 				list = (
-					from x in (
-						from x in this.lstLeaders
-						where x.rankCobble != -1
-						select x).OrderBy<PlanningCyclist, int>((PlanningCyclist x) => x.rankCobble)
-				select x).ToList<PlanningCyclist>();
+					from x in this.lstLeaders
+					where x.rankCobble != -1
+					select x).OrderBy(x => x.rankCobble).ToList();
 			}
 			else if (rankType == RankType.Sprint)
 			{
 				list = (
-					from x in (
-						from x in this.lstLeaders
-						where x.rankSprint != -1
-						select x).OrderBy<PlanningCyclist, int>((PlanningCyclist x) => x.rankSprint)
-				select x).ToList<PlanningCyclist>();
+					from x in this.lstLeaders
+					where x.rankSprint != -1
+					select x).OrderBy(x => x.rankSprint).ToList();
 			}
 			else if (rankType == RankType.TimeTrial)
 			{
 				list = (
-					from x in (
-						from x in this.lstLeaders
-						where x.rankTT != -1
-						select x).OrderBy<PlanningCyclist, int>((PlanningCyclist x) => x.rankTT)
-				select x).ToList<PlanningCyclist>();
+					from x in this.lstLeaders
+					where x.rankTT != -1
+					select x).OrderBy(x => x.rankTT).ToList();
 			}
 			return list;
 		}
