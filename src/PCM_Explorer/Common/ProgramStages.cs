@@ -12,10 +12,9 @@ namespace PCM_Explorer.Common
 
 		public ProgramStages()
 		{
-			// The List<Race> overload of StageNumbers sets stageRaces, so both lists start empty
-			// and non-null.
+			// Both lists start empty and non-null.
 			this.StageNumbers(new List<int>());
-			this.StageNumbers(new List<Race>());
+			this.StageRaces(new List<Race>());
 		}
 
 		public List<int> StageNumbers()
@@ -33,7 +32,7 @@ namespace PCM_Explorer.Common
 			return this.stageRaces;
 		}
 
-		public void StageNumbers(List<Race> value)
+		public void StageRaces(List<Race> value)
 		{
 			this.stageRaces = value;
 		}
