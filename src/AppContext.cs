@@ -28,11 +28,6 @@ public static class AppContext
         return Game.smallerBonusRaces;
     }
 
-    public static string FormatPosition(int position)
-    {
-        return Palmares.FormatOrdinal(position);
-    }
-
     public static Image GetImage(string name)
     {
         return (Image)ImageLoader.GetObject(name);

@@ -181,7 +181,7 @@ public sealed class RaceOverviewControl : UserControl
             foreach (PCM_Explorer.Common.Cyclist cyclist in race.GetFavourites(5))
             {
                 int position = race.GetPosition(Resources2.fkm(2142880974), cyclist);
-                string positionText = AppContext.FormatPosition(position);
+                string positionText = PCM_Explorer.Common.Palmares.FormatOrdinal(position);
                 if (position == -1)
                 {
                     positionText = Resources2.fkm(2143014593);
