@@ -42,7 +42,7 @@ namespace PCM_Explorer.Common
 
 		public Image GetFlag()
 		{
-			return (Image)ImageLoader.GetObject(this.flag);
+			return AppContext.GetImage(this.flag);
 		}
 
 		/// <summary>

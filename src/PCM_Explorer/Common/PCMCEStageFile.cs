@@ -41,7 +41,7 @@ namespace PCM_Explorer.Common
 
 		public Image GetIcon()
 		{
-			return (Image)ImageLoader.GetObject(this.icon);
+			return AppContext.GetImage(this.icon);
 		}
 
 		/// <summary>
@@ -49,7 +49,7 @@ namespace PCM_Explorer.Common
 		/// </summary>
 		public Image GetExtraIcon()
 		{
-			return this.extra == null ? AppContext.EmptyImage : (Image)ImageLoader.GetObject(this.extra);
+			return this.extra == null ? AppContext.EmptyImage : AppContext.GetImage(this.extra);
 		}
 
 		/// <summary>

@@ -58,7 +58,7 @@ namespace PCM_Explorer.Common
 
 		public Image GetLogo()
 		{
-			return (Image)ImageLoader.GetObject(this.logo);
+			return AppContext.GetImage(this.logo);
 		}
 
 		public Country GetNation()
